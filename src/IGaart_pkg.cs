@@ -1,0 +1,119 @@
+using System;
+
+namespace Dalrazo.Datos
+{
+    /// <summary>
+    /// Contract for the item routines. Every member maps onto one stored routine, so parameter
+    /// order and nullability have to match the routine's signature, and a null value reaches the
+    /// routine as a database null.
+    /// </summary>
+    public interface IGaart_pkg
+    {
+
+        string ACT_EXIST(string p_empgrupo_cod, string p_cod);
+        /// <summary>
+        /// Yes/no answers come back as strings, not as bool, so compare them against the routine's
+        /// own flag values.
+        /// </summary>
+        string ARTICULO_GENERA_LOTES_SN(string p_empgrupo_cod, string p_emp_cod, string p_ggalbtip_cod, string p_tip_vc, string p_gaalmnom_cod, string p_gaart_cod);
+        string ARTICULO_GENERA_MOVI_SN(string p_empgrupo_cod, string p_gaart_cod, DateTime? p_fecha, decimal? p_lisparam);
+        string ART_RESERVA_COMPONENTES_SN(string grupo, string articulo, DateTime? fecha);
+        string COMPROBAR_GAUNIGRUP(string p_gaunigrup_cod, string p_gaunitip_uni1, string p_gaunitip_uni2);
+        void CREAR_GATARIFA_STD(string v_empgrupo, string v_gaart);
+        decimal? DAME_CANTI_APLICA_LOTE_MIN_MUL(string p_empgrupo_cod, string p_tip_vc, int? p_ggclipr_cod, string p_gaart_cod, decimal? p_cantidad_ori);
+        /// <summary>
+        /// Both quantities come back through output parameters, one per unit of measure; the first
+        /// is in the item's first unit and the second in its second unit.
+        /// </summary>
+        void DAME_CANTIDAD_A_REAPROVISIONAR(string p_empgrupo_cod, string p_gaart_cod, string p_gaalmnom_cod, int? p_ggclipr_cod, string p_formula_reapr, DateTime? p_fecha_tope, DateTime? p_fecha_desde, DateTime? p_fecha_hasta, int? p_divisor_k, int? p_dias_seguridad, out decimal? v_c_a_reapr1, out decimal? v_c_a_reapr2);
+        string DAME_CFIVATIP(string p_empgrupo_cod, string p_emp_cod);
+        void DAME_C_LOTEMIN_GAALM(string p_empgrupo_cod, string p_gaart_cod, string p_gaalmnom_cod, string p_buscar_unidad2, out decimal? p_c_lotemin_uni1, out decimal? p_c_lotemin_uni2);
+        /// <summary>
+        /// The two string flags choose whether receipts, issues or both are counted in the
+        /// consumption figures.
+        /// </summary>
+        void DAME_CONSUMO_ENTRE_FECHAS(string p_empgrupo_cod, string p_gaart_cod, string p_gaalmnom_cod, DateTime? p_fecha_desde, DateTime? p_fecha_hasta, string p_entradas_sn, string p_salidas_sn, out decimal? p_c_consum1, out decimal? p_c_consum2);
+        string DAME_DESCRIP(string p_empgrupo_cod, string p_gaart_cod);
+        decimal? DAME_DIAS_REAPROVISIONAMIENTO(string p_empgrupo_cod, string p_tip_vc, int? p_ggclipr_cod, string p_gaart_cod);
+        string DAME_DIGITO_CONTROL_EAN13(string p_codigo);
+        /// <summary>
+        /// Availability and real stock at a date are separate calls, so callers must not expect the
+        /// two values to agree.
+        /// </summary>
+        void DAME_DISPONIBLE_A_UNA_FECHA(string p_empgrupo_cod, string p_gaart_cod, string p_gaalmnom_cod, DateTime? p_fecha, out decimal? p_c_dispon1, out decimal? p_c_dispon2);
+        string DAME_EMP_MASTER(string p_empgrupo_cod, string p_emp_cod, string p_opcion);
+        void DAME_ENTRAD_SALID_ENTRE_FECHAS(string p_empgrupo_cod, string p_gaart_cod, string p_gaalmnom_cod, DateTime? p_fecha_desde, DateTime? p_fecha_hasta, out decimal? p_c_ent1, out decimal? p_c_ent2, out decimal? p_c_sal1, out decimal? p_c_sal2);
+        void DAME_EXIST_REALES_A_UNA_FECHA(string p_empgrupo_cod, string p_gaart_cod, string p_gaalmnom_cod, DateTime? p_fecha, out decimal? p_c_exist1, out decimal? p_c_exist2);
+        DateTime? DAME_FECHA_VIGENCIA();
+        string DAME_GAALMNOM_DEF(string p_empgrupo_cod, string p_gaart_cod);
+        string DAME_GAALM_SN(string p_empgrupo_cod, string p_gaart_cod);
+        string DAME_GACODBAR_COD(string p_empgrupo_cod, string p_gacodtip_cod, string p_num_sn, int? p_n_digitos, string p_agrupacion);
+        string DAME_GAUNITIP_PR(string p_empgrupo_cod, string p_tip_vc, int? p_ggclipr_cod, string p_gaart_cod);
+        string DAME_LISTA_GACODTIP_OBLIG(string p_empgrupo_cod, string p_gaart_cod, DateTime? p_fecha, string p_opcion, decimal? p_id_listparam);
+        string DAME_LOTES_SN(string p_empgrupo_cod, string p_cod);
+        decimal? DAME_NUM_GAARTEQUIV(string p_empgrupo_cod, string p_gaart_cod, DateTime? p_fecha);
+        decimal? DAME_NUM_GACODBAR(string p_empgrupo_cod, string p_gacodbar_cod, DateTime? p_fecha);
+        /// <summary>
+        /// Ordered and reserved totals come back as two pairs, each pair holding the first-unit and
+        /// second-unit quantity.
+        /// </summary>
+        void DAME_PEDIDO_RESERVADO_A_FECHA(string p_empgrupo_cod, string p_gaart_cod, string p_gaalmnom_cod, DateTime? p_fecha_desde, DateTime? p_fecha_hasta, out decimal? p_c_totped1, out decimal? p_c_totped2, out decimal? p_c_totres1, out decimal? p_c_totres2);
+        decimal? DAME_PRECIO_MEDIO(string p_empgrupo_cod, string p_gaart_cod, string p_gaalmnom_cod, DateTime? p_fecha);
+        decimal? DAME_PRECIO_MEDIO_UNIPR(string p_empgrupo_cod, string p_gaart_cod, string p_gaalmnom_cod, DateTime? p_fecha, string p_monedas_cod, string p_gaunitip_uni1, string p_gaunitip_pr);
+        decimal? DAME_PROVEEDOR_HABITUAL(string p_empgrupo_cod, string p_gaart_cod);
+        void DAME_STOCK_MINIMO(string p_empgrupo_cod, string p_gaart_cod, string p_gaalmnom_cod, string p_buscar_unidad2, out decimal? p_c_stockmin_uni1, out decimal? p_c_stockmin_uni2);
+        void DAME_STOCK_REAPROVISIONAMIENTO(string p_empgrupo_cod, string p_gaart_cod, string p_gaalmnom_cod, string p_buscar_unidad2, out decimal? p_c_stockreapr_uni1, out decimal? p_c_stockreapr_uni2);
+        void DAME_UNIDADES_ARTICULO(string v_grupo, string v_gaart, out string v_uni1, out string v_uni2);
+        void DAME_UNIDADES_EXPED_PRESEN_PR(string v_empgrupo_cod, string v_tip_vc, int? v_ggclipr_cod, string v_gaart_cod, out string p_gaunitip_exped, out string p_gaunitip_presen, out string p_gaunitip_pr);
+        /// <summary>
+        /// A decimal parameter list id passes its inputs and outputs through a list held on the
+        /// database side rather than through return values.
+        /// </summary>
+        void DAME_WHERE_ARTICULO_CORRECTO(decimal? p_lisparam);
+        string DIME_SI_ARTICULO_CORRECTO(string p_empgrupo_cod, string p_gaart_cod, string p_descrip, string p_emp_master, DateTime? p_f_vigencia, DateTime? p_f_baja, string p_gaart_cod_desde, string p_gaart_cod_hasta, string p_descrip_desde, string p_descrip_hasta, DateTime? p_fecha, string p_emp_cod, string p_controlar_asterisco, string p_controlar_emp_master, string p_controlar_f_vigencia_sn, string p_controlar_f_baja_sn);
+        string DIME_SI_EXISTE_ARTICULO(string p_empgrupo_cod, string p_gaart_cod);
+        string DIME_SI_GAART_CFCTA_CORRECTA(string p_empgrupo_cod, string p_emp_cod, string p_cfcta_cod, DateTime? p_fecha);
+        string DIME_SI_GAESTRU_SN(string p_empgrupo_cod, string p_gaart_cod, DateTime? p_fecha, decimal? p_opcion);
+        void DIME_SI_KIT_RESERVA_SN(decimal? p_id_lisparam);
+        string DIME_SI_VIGENTE_SN(string p_empgrupo_cod, string p_gaart_cod, DateTime? p_fecha);
+        string ES_ARTICULO_GENERICO_SN(string p_empgrupo_cod, string p_gaart_cod);
+        string ESTA_ACABADA_LA_SERIE();
+        string EXISTE_NULO_PARAMETRO();
+        /// <summary>
+        /// Gives the routine the whole row both before and after a change. Keep the new_ and old_
+        /// groups in the same column order, because the two are matched by position.
+        /// </summary>
+        void GAART_AR_TRG_PKG(string modo, string new_empgrupo_cod, string new_cod, string new_descrip, string new_cfivatip_cod, DateTime? new_f_vigencia, DateTime? new_f_baja, string new_gaalm_sn, string new_empgrupo_opc, string new_emp_master, string new_lotes_sn, string new_hist_sn, string new_usrnom_cre, string new_usrnom_mod, DateTime? new_f_creacion, DateTime? new_f_modificacion, string old_empgrupo_cod, string old_cod, string old_descrip, string old_cfivatip_cod, DateTime? old_f_vigencia, DateTime? old_f_baja, string old_gaalm_sn, string old_empgrupo_opc, string old_emp_master, string old_lotes_sn, string old_hist_sn, string old_usrnom_cre, string old_usrnom_mod, DateTime? old_f_creacion, DateTime? old_f_modificacion);
+        void GAART_AS_TRG_PKG();
+        string GAART_CUMPLE_GACLASIF_PARAM_SN(string p_empgrupo_cod, string p_gaart_cod, string p_nombre_param_gaclatip, string p_valor_param_gaclatip, string p_nombre_param_gaclasif, string p_valor_param_gaclasif);
+        string GAART_GACODBAR_ALTERNATIVO(string elcodigo, string grupo);
+        void GAART_GACODBAR_ALTERNATIVO_DOC(string p_empgrupo_cod, string p_gacodbar_cod, DateTime? p_fecha, out string p_gacodtip_cod, out string p_gaart_cod, out string p_gaunitip_pr);
+        string GAART_GACODBAR_ALTERNATIVO_2(string elcodigo, string grupo, DateTime? fecha);
+        /// <summary>
+        /// Null means the routine returned no answer, which is not the same as false.
+        /// </summary>
+        bool? GAART_TIENE_UNID2(string p_empgrupo_cod, string p_articulo);
+        void GAART_TRATA_GAALM(string p_empgrupo_cod, string p_gaart_cod, string p_opcion);
+        void GAART_TRATA_LOTE(string p_empgrupo_cod, string p_gaart_cod, string p_lote_ori, string p_gaubic_ori, string p_opcion);
+        void GAART_VALIDA(string p_empgrupo_cod, string p_gaart_cod, string p_descrip, string p_emp_master, DateTime? p_f_vigencia, DateTime? p_f_baja, string p_gaart_cod_desde, string p_gaart_cod_hasta, string p_descrip_desde, string p_descrip_hasta, DateTime? p_fecha, string p_emp_cod, string p_controlar_alternativo, string p_controlar_asterisco, string p_controlar_emp_master, string p_controlar_f_vigencia_sn, string p_controlar_f_baja_sn, out string v_gaart_cod, out string v_descrip, out string v_error);
+        string GAUNIGRUP_INSERTAR(string p_cod, string p_descrip, string p_exist1_sn, string p_exist2_sn, string p_pr_com12, string p_pr_vta12, decimal? p_factor12, string p_gaunitip_cod_1, string p_gaunitip_cod_2);
+        string KIT_SUSTITUYE_SN(string grupo, string articulo, DateTime? fecha);
+        /// <summary>
+        /// The account code goes in and comes back through the same ref argument, so the caller's
+        /// value may be replaced.
+        /// </summary>
+        void OBTENER_CUENTA_CONTABLE(string p_empgrupo_cod, string p_emp_cod, string p_gaart_cod, string p_tipo_documento, string p_ggxxxlin_cfcta_gaclatip, string p_gsxxxx_avisar_cta_erronea_sn, ref string p_cfcta_cod, out string p_mensaje_error);
+        /// <summary>
+        /// Same as the overload above, but with no output for the error message.
+        /// </summary>
+        void OBTENER_CUENTA_CONTABLE(string p_empgrupo_cod, string p_emp_cod, string p_gaart_cod, string p_tipo_documento, string p_ggxxxlin_cfcta_gaclatip, string p_gsxxxx_avisar_cta_erronea_sn, ref string p_cfcta_cod);
+        string TIENE_ESTRUCTURA(string grupo, string articulo, DateTime? fecha);
+        string TRATA_SGA_SN(string p_empgrupo_cod, string p_gaart_cod);
+        /// <summary>
+        /// Valuation results are returned through the parameter list, not through a return value.
+        /// </summary>
+        void VALORACION_ART_A_UNA_FECHA(decimal? p_id_lisparam);
+        void VALORACION_A_UNA_FECHA(decimal? p_id_lisparam);
+
+    }
+}

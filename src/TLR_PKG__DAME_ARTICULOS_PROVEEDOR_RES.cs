@@ -1,0 +1,65 @@
+namespace Dalrazo.Datos {
+    using System;
+
+    /// <summary>
+    /// Same shape as the articles row, kept as its own type so the two results can change
+    /// independently. No value is validated or defaulted here.
+    /// </summary>
+    [Serializable]
+    public sealed class Tlr_pkg__DAME_ARTICULOS_PROVEEDOR_RES {
+        public string GAART_COD {
+            get;
+            private set;
+        }
+
+        public string IDENTIFICADOR_PROVEEDOR {
+            get;
+            private set;
+        }
+
+        public string IDENTIFICADOR_PROPIO_PROVEEDOR {
+            get;
+            private set;
+        }
+
+        public string NOMBRE_PROVEEDOR {
+            get;
+            private set;
+        }
+
+        public string REFERENCIA_PROVEEDOR {
+            get;
+            private set;
+        }
+
+        public string NOMBRE_ARTICULO_PROPIO {
+            get;
+            private set;
+        }
+
+        public string NIVEL1 {
+            get;
+            private set;
+        }
+
+        public string NIVEL2 {
+            get;
+            private set;
+        }
+
+        /// <summary>
+        /// All eight parameters are strings, so the compiler cannot catch a swapped argument. Keep
+        /// the order aligned with the result columns.
+        /// </summary>
+        public Tlr_pkg__DAME_ARTICULOS_PROVEEDOR_RES(string gaart_cod, string identificador_proveedor, string identificador_propio_proveedor, string nombre_proveedor, string referencia_proveedor, string nombre_articulo_propio, string nivel1, string nivel2) {
+            this.GAART_COD = gaart_cod;
+            this.IDENTIFICADOR_PROVEEDOR = identificador_proveedor;
+            this.IDENTIFICADOR_PROPIO_PROVEEDOR = identificador_propio_proveedor;
+            this.NOMBRE_PROVEEDOR = nombre_proveedor;
+            this.REFERENCIA_PROVEEDOR = referencia_proveedor;
+            this.NOMBRE_ARTICULO_PROPIO = nombre_articulo_propio;
+            this.NIVEL1 = nivel1;
+            this.NIVEL2 = nivel2;
+        }
+    }
+}

@@ -1,0 +1,61 @@
+namespace Dalrazo.Datos {
+    using System;
+
+    /// <summary>
+    /// Order-level discount row. Database nulls survive as null instead of zero.
+    /// </summary>
+    [Serializable]
+    public sealed class Tlr_pkg__DAME_DESCUENTOS_PEDIDO_RES {
+        public Int32? N_SEC {
+            get;
+            private set;
+        }
+
+        public string TIPO_DESCUENTO_TLR {
+            get;
+            private set;
+        }
+
+        public string DESCUENTO_SN {
+            get;
+            private set;
+        }
+
+        /// <summary>
+        /// When PORCENTAJE is null, any lifted decimal expression that uses it becomes null too.
+        /// </summary>
+        public Decimal? PORCENTAJE {
+            get;
+            private set;
+        }
+
+        public Decimal? BASE_IMPONIBLE {
+            get;
+            private set;
+        }
+
+        public Decimal? IMPORTE_DESCUENTO {
+            get;
+            private set;
+        }
+
+        public string DESCRIPCION {
+            get;
+            private set;
+        }
+
+        /// <summary>
+        /// Stored verbatim with no validation. Keep the argument order aligned with the result
+        /// columns.
+        /// </summary>
+        public Tlr_pkg__DAME_DESCUENTOS_PEDIDO_RES(Int32? n_sec, string tipo_descuento_tlr, string descuento_sn, Decimal? porcentaje, Decimal? base_imponible, Decimal? importe_descuento, string descripcion) {
+            this.N_SEC = n_sec;
+            this.TIPO_DESCUENTO_TLR = tipo_descuento_tlr;
+            this.DESCUENTO_SN = descuento_sn;
+            this.PORCENTAJE = porcentaje;
+            this.BASE_IMPONIBLE = base_imponible;
+            this.IMPORTE_DESCUENTO = importe_descuento;
+            this.DESCRIPCION = descripcion;
+        }
+    }
+}

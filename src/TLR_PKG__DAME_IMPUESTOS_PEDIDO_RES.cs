@@ -1,0 +1,42 @@
+namespace Dalrazo.Datos {
+    using System;
+
+    /// <summary>
+    /// Order-level tax total. Database nulls are preserved as null.
+    /// </summary>
+    [Serializable]
+    public sealed class Tlr_pkg__DAME_IMPUESTOS_PEDIDO_RES {
+        public string TIPO_IMPUESTO_TLR {
+            get;
+            private set;
+        }
+
+        /// <summary>
+        /// Null is not zero. Check it before computing.
+        /// </summary>
+        public Decimal? PORCENTAJE {
+            get;
+            private set;
+        }
+
+        public Decimal? BASE_IMPONIBLE {
+            get;
+            private set;
+        }
+
+        public Decimal? IMPORTE_IMPUESTO {
+            get;
+            private set;
+        }
+
+        /// <summary>
+        /// Stored verbatim. The three decimals are adjacent, so order matters.
+        /// </summary>
+        public Tlr_pkg__DAME_IMPUESTOS_PEDIDO_RES(string tipo_impuesto_tlr, Decimal? porcentaje, Decimal? base_imponible, Decimal? importe_impuesto) {
+            this.TIPO_IMPUESTO_TLR = tipo_impuesto_tlr;
+            this.PORCENTAJE = porcentaje;
+            this.BASE_IMPONIBLE = base_imponible;
+            this.IMPORTE_IMPUESTO = importe_impuesto;
+        }
+    }
+}
