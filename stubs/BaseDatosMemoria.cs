@@ -14,6 +14,15 @@ namespace Dalrazo.Datos.Memoria
     {
         public List<Grupo> Grupos = new List<Grupo>();
         public List<Empresa> Empresas = new List<Empresa>();
+        public List<Almacen> Almacenes = new List<Almacen>();
+        public List<Articulo> Articulos = new List<Articulo>();
+        public List<Codigo> Codigos = new List<Codigo>();
+        public List<Idioma> Idiomas = new List<Idioma>();
+        public List<Parametro> Parametros = new List<Parametro>();
+        public List<TipoMovimiento> TiposMovimiento = new List<TipoMovimiento>();
+        public List<Transportista> Transportistas = new List<Transportista>();
+        public List<TipoBulto> TiposBulto = new List<TipoBulto>();
+        public List<Plantilla> Plantillas = new List<Plantilla>();
         public List<Impresion> Impresiones = new List<Impresion>();
 
         private static readonly XmlSerializer serializador = new XmlSerializer(typeof(BaseDatosMemoria));
@@ -47,6 +56,96 @@ namespace Dalrazo.Datos.Memoria
             public string Nombre { get; set; }
             public string Logo { get; set; }
             public string Predeterminada { get; set; }
+        }
+
+        public class Almacen
+        {
+            public string Grupo { get; set; }
+            public string Codigo { get; set; }
+            public string Descripcion { get; set; }
+            /// <summary>
+            /// "S" en el almacén del terminal de mano.
+            /// </summary>
+            public string Pistola { get; set; }
+        }
+
+        public class Articulo
+        {
+            public string Grupo { get; set; }
+            public string Codigo { get; set; }
+            public string Descripcion { get; set; }
+            public string Ubicaciones { get; set; }
+            public string Lotes { get; set; }
+            public string Unidad1 { get; set; }
+            public string Unidad2 { get; set; }
+            public string UnidadPresentacion { get; set; }
+            /// <summary>
+            /// Peso de una primera unidad.
+            /// </summary>
+            public decimal? Peso { get; set; }
+        }
+
+        /// <summary>
+        /// Código alternativo de un artículo (de barras, del cliente...), de un tipo de codificación.
+        /// </summary>
+        public class Codigo
+        {
+            public string Grupo { get; set; }
+            public string Tipo { get; set; }
+            [XmlElement("Codigo")]
+            public string Valor { get; set; }
+            public string Articulo { get; set; }
+        }
+
+        public class Idioma
+        {
+            public string Codigo { get; set; }
+            public string Descripcion { get; set; }
+        }
+
+        /// <summary>
+        /// Parámetro global (sin grupo ni empresa) o de una empresa.
+        /// </summary>
+        public class Parametro
+        {
+            public string Grupo { get; set; }
+            public string Empresa { get; set; }
+            public string Nombre { get; set; }
+            public string Valor { get; set; }
+        }
+
+        public class TipoMovimiento
+        {
+            public string Codigo { get; set; }
+            public string Descripcion { get; set; }
+            /// <summary>
+            /// "E" entradas, "S" salidas, "C" cambios de ubicación.
+            /// </summary>
+            public string Tipo { get; set; }
+        }
+
+        public class Transportista
+        {
+            public string Grupo { get; set; }
+            public string Empresa { get; set; }
+            public string Codigo { get; set; }
+            public string Nombre { get; set; }
+        }
+
+        public class TipoBulto
+        {
+            public string Codigo { get; set; }
+            public string Descripcion { get; set; }
+        }
+
+        public class Plantilla
+        {
+            public string Grupo { get; set; }
+            public string Empresa { get; set; }
+            public string Modulo { get; set; }
+            public string TipoDocumento { get; set; }
+            public string Opcion { get; set; }
+            public string Nombre { get; set; }
         }
 
         public class Impresion

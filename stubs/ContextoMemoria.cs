@@ -97,7 +97,7 @@ namespace Dalrazo.Datos.Memoria
 
         public IGaalmnom_pkg Gaalmnom_pkg
         {
-            get { throw NoDisponible("Gaalmnom_pkg"); }
+            get { return Paquete<IGaalmnom_pkg>(() => new Gaalmnom_pkgMemoria(this)); }
         }
 
         public IGaartdescr_pkg__ Gaartdescr_pkg
@@ -227,17 +227,17 @@ namespace Dalrazo.Datos.Memoria
 
         public IGvpalletip_pkg Gvpalletip_pkg
         {
-            get { throw NoDisponible("Gvpalletip_pkg"); }
+            get { return Paquete<IGvpalletip_pkg>(() => new Gvpalletip_pkgMemoria(this)); }
         }
 
         public IIdiomas_pkg Idiomas_pkg
         {
-            get { throw NoDisponible("Idiomas_pkg"); }
+            get { return Paquete<IIdiomas_pkg>(() => new Idiomas_pkgMemoria(this)); }
         }
 
         public IParam_pkg Param_pkg
         {
-            get { throw NoDisponible("Param_pkg"); }
+            get { return Paquete<IParam_pkg>(() => new Param_pkgMemoria(this)); }
         }
 
         public IRf_sga_pkg__ Rf_sga_pkg
@@ -248,6 +248,14 @@ namespace Dalrazo.Datos.Memoria
         public ITlr_pkg__ Tlr_pkg
         {
             get { throw NoDisponible("Tlr_pkg"); }
+        }
+
+        /// <summary>
+        /// La fila del artículo, o null.
+        /// </summary>
+        public BaseDatosMemoria.Articulo Articulo(string grupo, string codigo)
+        {
+            return Datos.Articulos.FirstOrDefault(a => a.Grupo == grupo && a.Codigo == codigo);
         }
 
         private T Paquete<T>(Func<object> crear)
