@@ -24,6 +24,9 @@ namespace Dalrazo.Datos.Memoria
         public List<TipoBulto> TiposBulto = new List<TipoBulto>();
         public List<Plantilla> Plantillas = new List<Plantilla>();
         public List<Impresion> Impresiones = new List<Impresion>();
+        public List<Alerta> Alertas = new List<Alerta>();
+        public List<Prompt> Prompts = new List<Prompt>();
+        public List<Campo> Campos = new List<Campo>();
 
         private static readonly XmlSerializer serializador = new XmlSerializer(typeof(BaseDatosMemoria));
 
@@ -152,6 +155,56 @@ namespace Dalrazo.Datos.Memoria
         {
             public string Plantilla { get; set; }
             public List<ParametroImpresion> Parametros { get; set; }
+        }
+
+        /// <summary>
+        /// Texto de una alerta de un formato (pantalla), con %1...%10 en lugar de sus valores.
+        /// </summary>
+        public class Alerta
+        {
+            public string Formato { get; set; }
+            public string Codigo { get; set; }
+            public string Texto { get; set; }
+            public string Titulo { get; set; }
+            public string Boton1 { get; set; }
+            public string Boton2 { get; set; }
+            public string Boton3 { get; set; }
+            public string Boton4 { get; set; }
+            public string Boton5 { get; set; }
+            public decimal? BotonPredeterminado { get; set; }
+            public string Tipo { get; set; }
+        }
+
+        /// <summary>
+        /// Texto de pantalla de un formato e idioma; la clave es "prompt1"..."prompt100" o
+        /// "boton1"..."boton30".
+        /// </summary>
+        public class Prompt
+        {
+            public string Formato { get; set; }
+            public string Idioma { get; set; }
+            public string Clave { get; set; }
+            public string Texto { get; set; }
+        }
+
+        /// <summary>
+        /// Fila de una tabla cualquiera: los valores de su clave, en orden, y sus campos.
+        /// </summary>
+        public class Campo
+        {
+            public string Tabla { get; set; }
+            [XmlArrayItem("Clave")]
+            public List<string> Claves { get; set; } = new List<string>();
+            [XmlArrayItem("Valor")]
+            public List<ValorCampo> Valores { get; set; } = new List<ValorCampo>();
+        }
+
+        public class ValorCampo
+        {
+            [XmlAttribute]
+            public string Nombre { get; set; }
+            [XmlText]
+            public string Valor { get; set; }
         }
 
         public class ParametroImpresion

@@ -30,6 +30,12 @@ namespace Dalrazo.Datos.Memoria
         /// </summary>
         public bool Terminado { get; private set; }
 
+        /// <summary>
+        /// Las listas de parámetros de Cs_control_amedida_pkg, por su número.
+        /// </summary>
+        internal readonly Dictionary<decimal, Dictionary<string, object>> ListasParametros =
+            new Dictionary<decimal, Dictionary<string, object>>();
+
         public IAsp_cajas_pkg Asp_cajas_pkg
         {
             get { throw NoDisponible("Asp_cajas_pkg"); }
@@ -37,7 +43,7 @@ namespace Dalrazo.Datos.Memoria
 
         public ICsalertrad_pkg__ Csalertrad_pkg
         {
-            get { throw NoDisponible("Csalertrad_pkg"); }
+            get { return Paquete<ICsalertrad_pkg__>(() => new Csalertrad_pkgMemoria(this)); }
         }
 
         public ICsgraf_pkg__ Csgraf_pkg
@@ -62,7 +68,7 @@ namespace Dalrazo.Datos.Memoria
 
         public ICs_campo_pkg__ Cs_campo_pkg
         {
-            get { throw NoDisponible("Cs_campo_pkg"); }
+            get { return Paquete<ICs_campo_pkg__>(() => new Cs_campo_pkgMemoria(this)); }
         }
 
         public ICs_clientes_pkg Cs_clientes_pkg
@@ -72,7 +78,7 @@ namespace Dalrazo.Datos.Memoria
 
         public ICs_control_amedida_pkg Cs_control_amedida_pkg
         {
-            get { throw NoDisponible("Cs_control_amedida_pkg"); }
+            get { return Paquete<ICs_control_amedida_pkg>(() => new Cs_control_amedida_pkgMemoria(this)); }
         }
 
         public ICs_grafdoc_pkg Cs_grafdoc_pkg
@@ -172,7 +178,7 @@ namespace Dalrazo.Datos.Memoria
 
         public IGgprompt_pkg__ Ggprompt_pkg
         {
-            get { throw NoDisponible("Ggprompt_pkg"); }
+            get { return Paquete<IGgprompt_pkg__>(() => new Ggprompt_pkgMemoria(this)); }
         }
 
         public IGgxxxlobs_pkg__ Ggxxxlobs_pkg
