@@ -2,6 +2,7 @@
 // read from and copied through XML.
 using System.Collections.Generic;
 using System.IO;
+using System.Linq;
 using System.Xml.Serialization;
 
 namespace Dalrazo.Datos.Memoria
@@ -24,6 +25,12 @@ namespace Dalrazo.Datos.Memoria
         public List<TipoBulto> TiposBulto = new List<TipoBulto>();
         public List<Plantilla> Plantillas = new List<Plantilla>();
         public List<Impresion> Impresiones = new List<Impresion>();
+        public List<Conversion> Conversiones = new List<Conversion>();
+        public List<Existencia> Existencias = new List<Existencia>();
+        public List<LineaPedido> LineasPedido = new List<LineaPedido>();
+        public List<LineaAlbaran> LineasAlbaran = new List<LineaAlbaran>();
+        public List<LineaLista> LineasLista = new List<LineaLista>();
+        public List<Leido> Leidos = new List<Leido>();
         public List<Alerta> Alertas = new List<Alerta>();
         public List<Prompt> Prompts = new List<Prompt>();
         public List<Campo> Campos = new List<Campo>();
@@ -34,6 +41,71 @@ namespace Dalrazo.Datos.Memoria
         {
             using (StreamReader lector = new StreamReader(fichero))
                 return (BaseDatosMemoria)serializador.Deserialize(lector);
+        }
+
+        public Articulo BuscarArticulo(string grupo, string codigo)
+        {
+            return Articulos.FirstOrDefault(a => a.Grupo == grupo && a.Codigo == codigo);
+        }
+
+        /// <summary>
+        /// La fila de existencias del lote y la ubicación; si falta y se pide crearla, una nueva con
+        /// cantidades 0.
+        /// </summary>
+        public Existencia BuscarExistencia(string grupo, string articulo, string almacen, string lote, string ubicacion, bool crear)
+        {
+            Existencia existencia = Existencias.FirstOrDefault(e => e.Grupo == grupo && e.Articulo == articulo
+                && e.Almacen == almacen && e.Lote == lote && e.Ubicacion == ubicacion);
+            if (existencia == null && crear)
+            {
+                existencia = new Existencia { Grupo = grupo, Articulo = articulo, Almacen = almacen, Lote = lote, Ubicacion = ubicacion, Cantidad1 = 0, Cantidad2 = 0 };
+                Existencias.Add(existencia);
+            }
+            return existencia;
+        }
+
+        public LineaPedido BuscarLineaPedido(string grupo, string empresa, string tip_vc, string tipoPedido, int? pedido, int? linea)
+        {
+            return LineasPedido.FirstOrDefault(l => l.Grupo == grupo && l.Empresa == empresa && l.TipVc == tip_vc
+                && l.TipoPedido == tipoPedido && l.Pedido == pedido && l.Linea == linea);
+        }
+
+        public LineaLista BuscarLineaLista(string grupo, string empresa, string tip_vc, string tipoLista, int? lista, int? linea)
+        {
+            return LineasLista.FirstOrDefault(l => l.Grupo == grupo && l.Empresa == empresa && l.TipVc == tip_vc
+                && l.TipoLista == tipoLista && l.Lista == lista && l.Linea == linea);
+        }
+
+        /// <summary>
+        /// Añade al albarán una línea con lo entregado de la línea del pedido y devuelve su posición
+        /// en la tabla.
+        /// </summary>
+        public int AnadirLineaAlbaran(LineaPedido lineaPedido, string tipoAlbaran, int? albaran, decimal? cantidad1, decimal? cantidad2)
+        {
+            LineasAlbaran.Add(new LineaAlbaran
+            {
+                Grupo = lineaPedido.Grupo, Empresa = lineaPedido.Empresa, TipVc = lineaPedido.TipVc,
+                TipoAlbaran = tipoAlbaran, Albaran = albaran, Linea = SiguienteLineaAlbaran(lineaPedido, tipoAlbaran, albaran),
+                TipoPedido = lineaPedido.TipoPedido, Pedido = lineaPedido.Pedido, LineaPedido = lineaPedido.Linea,
+                Articulo = lineaPedido.Articulo, Cantidad1 = cantidad1, Cantidad2 = cantidad2
+            });
+            return LineasAlbaran.Count - 1;
+        }
+
+        public int SiguienteLineaAlbaran(LineaPedido lineaPedido, string tipoAlbaran, int? albaran)
+        {
+            return LineasAlbaran.Where(l => l.Grupo == lineaPedido.Grupo && l.Empresa == lineaPedido.Empresa && l.TipVc == lineaPedido.TipVc
+                && l.TipoAlbaran == tipoAlbaran && l.Albaran == albaran).Select(l => l.Linea).DefaultIfEmpty(0).Max() + 1;
+        }
+
+        public static decimal? Sumar(decimal? a, decimal? b)
+        {
+            return (a ?? 0) + (b ?? 0);
+        }
+
+        public static decimal? Restar(decimal? a, decimal? b)
+        {
+            return (a ?? 0) - (b ?? 0);
         }
 
         /// <summary>
@@ -160,6 +232,99 @@ namespace Dalrazo.Datos.Memoria
         /// <summary>
         /// Texto de una alerta de un formato (pantalla), con %1...%10 en lugar de sus valores.
         /// </summary>
+        /// <summary>
+        /// Factor que pasa una cantidad del artículo de la unidad de origen a la de destino.
+        /// </summary>
+        public class Conversion
+        {
+            public string Grupo { get; set; }
+            public string Articulo { get; set; }
+            public string UnidadOrigen { get; set; }
+            public string UnidadDestino { get; set; }
+            public decimal Factor { get; set; }
+        }
+
+        public class Existencia
+        {
+            public string Grupo { get; set; }
+            public string Articulo { get; set; }
+            public string Almacen { get; set; }
+            public string Lote { get; set; }
+            public string Ubicacion { get; set; }
+            public decimal? Cantidad1 { get; set; }
+            public decimal? Cantidad2 { get; set; }
+        }
+
+        public class LineaPedido
+        {
+            public string Grupo { get; set; }
+            public string Empresa { get; set; }
+            public string TipVc { get; set; }
+            public string TipoPedido { get; set; }
+            public int? Pedido { get; set; }
+            public int? Linea { get; set; }
+            public string Articulo { get; set; }
+            public string Texto { get; set; }
+            public string Almacen { get; set; }
+            public decimal? Pedida1 { get; set; }
+            public decimal? Pedida2 { get; set; }
+            public decimal? Servida1 { get; set; }
+            public decimal? Servida2 { get; set; }
+        }
+
+        public class LineaAlbaran
+        {
+            public string Grupo { get; set; }
+            public string Empresa { get; set; }
+            public string TipVc { get; set; }
+            public string TipoAlbaran { get; set; }
+            public int? Albaran { get; set; }
+            public int Linea { get; set; }
+            public string TipoPedido { get; set; }
+            public int? Pedido { get; set; }
+            public int? LineaPedido { get; set; }
+            public string Articulo { get; set; }
+            public decimal? Cantidad1 { get; set; }
+            public decimal? Cantidad2 { get; set; }
+        }
+
+        /// <summary>
+        /// Línea de una lista de preparación, con la línea de pedido que prepara.
+        /// </summary>
+        public class LineaLista
+        {
+            public string Grupo { get; set; }
+            public string Empresa { get; set; }
+            public string TipVc { get; set; }
+            public string TipoLista { get; set; }
+            public int? Lista { get; set; }
+            public int? Linea { get; set; }
+            public string TipoPedido { get; set; }
+            public int? Pedido { get; set; }
+            public int? LineaPedido { get; set; }
+            public string Articulo { get; set; }
+            public string Almacen { get; set; }
+            public decimal? Preparada1 { get; set; }
+            public decimal? Preparada2 { get; set; }
+            public decimal? Confirmada1 { get; set; }
+            public decimal? Confirmada2 { get; set; }
+        }
+
+        /// <summary>
+        /// Lo leído por un usuario para una orden y un SSCC.
+        /// </summary>
+        public class Leido
+        {
+            public string Usuario { get; set; }
+            public string Grupo { get; set; }
+            public string Empresa { get; set; }
+            public string TipoOrden { get; set; }
+            public int? Orden { get; set; }
+            public string Sscc { get; set; }
+            public decimal? Cantidad { get; set; }
+            public decimal? CantidadPale { get; set; }
+        }
+
         public class Alerta
         {
             public string Formato { get; set; }

@@ -113,7 +113,7 @@ namespace Dalrazo.Datos.Memoria
 
         public IGaart_pkg Gaart_pkg
         {
-            get { throw NoDisponible("Gaart_pkg"); }
+            get { return Paquete<IGaart_pkg>(() => new Gaart_pkgMemoria(this)); }
         }
 
         public IGacaja_pkg Gacaja_pkg
@@ -188,7 +188,7 @@ namespace Dalrazo.Datos.Memoria
 
         public IGlobal Global
         {
-            get { throw NoDisponible("Global"); }
+            get { return Paquete<IGlobal>(() => new GlobalMemoria(this)); }
         }
 
         public IGpfasplan_pkg__ Gpfasplan_pkg
@@ -254,14 +254,6 @@ namespace Dalrazo.Datos.Memoria
         public ITlr_pkg__ Tlr_pkg
         {
             get { throw NoDisponible("Tlr_pkg"); }
-        }
-
-        /// <summary>
-        /// La fila del artículo, o null.
-        /// </summary>
-        public BaseDatosMemoria.Articulo Articulo(string grupo, string codigo)
-        {
-            return Datos.Articulos.FirstOrDefault(a => a.Grupo == grupo && a.Codigo == codigo);
         }
 
         private T Paquete<T>(Func<object> crear)
