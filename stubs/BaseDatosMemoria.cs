@@ -31,6 +31,8 @@ namespace Dalrazo.Datos.Memoria
         public List<LineaAlbaran> LineasAlbaran = new List<LineaAlbaran>();
         public List<LineaLista> LineasLista = new List<LineaLista>();
         public List<Leido> Leidos = new List<Leido>();
+        public List<Caja> Cajas = new List<Caja>();
+        public List<Bulto> Bultos = new List<Bulto>();
         public List<Alerta> Alertas = new List<Alerta>();
         public List<Prompt> Prompts = new List<Prompt>();
         public List<Campo> Campos = new List<Campo>();
@@ -323,6 +325,47 @@ namespace Dalrazo.Datos.Memoria
             public string Sscc { get; set; }
             public decimal? Cantidad { get; set; }
             public decimal? CantidadPale { get; set; }
+        }
+
+        /// <summary>
+        /// Caja (SSCC) de un artículo, con lo que contiene y lo que le cabe.
+        /// </summary>
+        public class Caja
+        {
+            public string Grupo { get; set; }
+            public string Codigo { get; set; }
+            public string Articulo { get; set; }
+            public string TipoBulto { get; set; }
+            public string Almacen { get; set; }
+            public string Ubicacion { get; set; }
+            public string Lote { get; set; }
+            public decimal? Cantidad1 { get; set; }
+            public decimal? Cantidad2 { get; set; }
+            public decimal? Capacidad1 { get; set; }
+            public decimal? Capacidad2 { get; set; }
+            public string Estado { get; set; }
+        }
+
+        /// <summary>
+        /// Lo que un bulto de un albarán lleva de una caja, para una línea de pedido.
+        /// </summary>
+        public class Bulto
+        {
+            public string Grupo { get; set; }
+            public string Empresa { get; set; }
+            public string TipVc { get; set; }
+            public string TipoAlbaran { get; set; }
+            public int? Albaran { get; set; }
+            public int? Numero { get; set; }
+            public string TipoBulto { get; set; }
+            public string Caja { get; set; }
+            public string TipoPedido { get; set; }
+            public int? Pedido { get; set; }
+            public int? LineaPedido { get; set; }
+            public string Articulo { get; set; }
+            public string Lote { get; set; }
+            public decimal? Cantidad1 { get; set; }
+            public decimal? Cantidad2 { get; set; }
         }
 
         public class Alerta

@@ -248,7 +248,7 @@ namespace Dalrazo.Datos.Memoria
 
         public IRf_sga_pkg__ Rf_sga_pkg
         {
-            get { throw NoDisponible("Rf_sga_pkg"); }
+            get { return Paquete<IRf_sga_pkg__>(() => new Rf_sga_pkgMemoria(this)); }
         }
 
         public ITlr_pkg__ Tlr_pkg
