@@ -50,9 +50,7 @@ namespace Dalrazo.Datos.Memoria
 
         public void DAME_DISPONIBLE_GAALM(string p_empgrupo_cod, string p_emp_cod, string p_gaart_cod, string p_gaalmnom_cod, out decimal? p_c_dispo1, out decimal? p_c_dispo2)
         {
-            List<BaseDatosMemoria.Existencia> existencias = Datos.Existencias.Where(e => e.Grupo == p_empgrupo_cod && e.Articulo == p_gaart_cod && e.Almacen == p_gaalmnom_cod).ToList();
-            p_c_dispo1 = existencias.Count == 0 ? (decimal?)null : existencias.Sum(e => e.Cantidad1 ?? 0);
-            p_c_dispo2 = existencias.Count == 0 ? (decimal?)null : existencias.Sum(e => e.Cantidad2 ?? 0);
+            new Cs_accspy_pkgMemoria(Contexto).DAME_EXISTENCIAS_ALMACEN(p_empgrupo_cod, p_gaart_cod, p_gaalmnom_cod, out p_c_dispo1, out p_c_dispo2);
         }
 
         public IEnumerable<Rf_sga_pkg__DAME_LISTA_SSCC_PICKING_RES> DAME_LISTA_SSCC_PICKING(string p_empgrupo_cod, string p_emp_cod, string p_gaart_cod, string p_lote, string p_gaalmnom_cod, decimal? p_c_uni1, string p_tip_vc, Int32? p_ggclipr_cod, DateTime? p_f_ped, DateTime? p_galotes_min_f_cad, string sga_gaubic_picking_cond, string sga_conf_picking_permite_comp, string sga_gaubic_expedicion, string sga_gacaja_ggestado_exped_perm, string gacaja_gaalmnom_def, string picking_extraer_caja_orden, string sga_extraer_f_cad_tratar, string sga_extraer_f_cad_gaclatip_cod, string sga_extraer_f_cad_def_gaclatip, string sga_extraer_f_cad_dias_def)
