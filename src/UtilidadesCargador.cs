@@ -183,6 +183,7 @@ namespace Dalrazo.Datos
                 SaltaBlancos(ref p);
                 ObtenerPropiedad(ref p, out nombreP, out valorP);
                 dicPropiedades.Add(nombreP, valorP);
+                SaltaBlancos(ref p);
             }
             // Any character that is neither ';' nor ')' after a value throws here.
             if (*p != ')') throw new Exception("Se esperaba ')'");

@@ -22,7 +22,7 @@ namespace Dalrazo.Datos
       // A null entidad also fails the cast above, so null raises ArgumentException, not
       // ArgumentNullException.
       if (proxy == null) throw new ArgumentException("No es un proxy", "entidad");
-      proxy.Cargar();
+      if (proxy.VinculadoAContexto) proxy.Cargar();
     }
 
     /// <summary>

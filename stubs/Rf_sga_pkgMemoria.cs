@@ -251,7 +251,8 @@ namespace Dalrazo.Datos.Memoria
 
             string tipoAlbaran = p_ggalbtip_cod;
             int? albaran = p_n_albaran;
-            BaseDatosMemoria.Bulto bulto = BultosAlbaran(p_empgrupo_cod, p_emp_cod, p_tip_vc, tipoAlbaran, albaran).FirstOrDefault(b => b.Numero == p_n_bulto);
+            BaseDatosMemoria.Bulto bulto = BultosAlbaran(p_empgrupo_cod, p_emp_cod, p_tip_vc, tipoAlbaran, albaran).FirstOrDefault(b => b.Numero == p_n_bulto
+                && b.Caja == caja.Codigo && b.TipoPedido == p_ggpedtip_cod && b.Pedido == p_n_pedido && b.LineaPedido == p_n_lin_ped);
             if (bulto == null)
             {
                 bulto = new BaseDatosMemoria.Bulto

@@ -119,17 +119,21 @@ namespace Dalrazo.Datos.Tests
                 BaseDatosMemoria.Caja caja = datos.Cajas.Single(c => c.Codigo == "000001");
                 Assert.Equal(new decimal?[] { 12m, 4m }, new[] { caja.Cantidad1, caja.Cantidad2 });
                 Assert.Equal(new decimal?[] { 12m, 4m }, new[] { datos.LineasLista[0].Confirmada1, datos.LineasLista[0].Confirmada2 });
-                var bulto = paquete.DAME_DETALLE_BULTO(unidades, kilos, "G1", "E1", "V", "PED", 1, "ALB", 100, 2).Single();
-                Assert.Equal("000001", bulto.GACAJA_COD);
-                Assert.Equal(new decimal?[] { 1m, 1m }, new[] { bulto.C_UNI1, bulto.C_UNI2 });
+                paquete.CONFIRMA_GACAJACONT(unidades, kilos, "G1", "E1", "V", "LP", 7, 1, "PED", 1, 1, "000002", 0.5m, 0.5m,
+                    ref tipoAlbaran, ref albaran, ref lineaAlbaran, "EUR", 2, null, null, null, null, null, null, null, null, null, null,
+                    out info, out error);
+                Assert.Null(error);
+                var bulto = paquete.DAME_DETALLE_BULTO(unidades, kilos, "G1", "E1", "V", "PED", 1, "ALB", 100, 2).ToArray();
+                Assert.Equal(new[] { "000001", "000002" }, bulto.Select(b => b.GACAJA_COD).ToArray());
+                Assert.Equal(new decimal?[] { 1m, 1m, 0.5m, 0.5m }, bulto.SelectMany(b => new[] { b.C_UNI1, b.C_UNI2 }).ToArray());
 
                 paquete.CONFIRMA_GACAJACONT(unidades, kilos, "G1", "E1", "V", "LP", 7, 1, "PED", 1, 1, "000002", 5m, 1m,
                     ref tipoAlbaran, ref albaran, ref lineaAlbaran, "EUR", 3, null, null, null, null, null, null, null, null, null, null,
                     out info);
                 Assert.NotNull(info);
-                Assert.Equal(12m, datos.Cajas.Single(c => c.Codigo == "000002").Cantidad1);
-                Assert.Equal(12m, datos.LineasLista[0].Confirmada1);
-                Assert.Equal(2, datos.Bultos.Count);
+                Assert.Equal(6m, datos.Cajas.Single(c => c.Codigo == "000002").Cantidad1);
+                Assert.Equal(18m, datos.LineasLista[0].Confirmada1);
+                Assert.Equal(3, datos.Bultos.Count);
             });
         }
 

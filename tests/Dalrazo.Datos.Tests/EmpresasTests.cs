@@ -87,6 +87,15 @@ namespace Dalrazo.Datos.Tests
                 Assert.Equal("Empresa Uno", empresa.Nombre);
                 Assert.Throws<ArgumentException>(() => contexto.Desvincular(new object()));
             });
+
+            IEmpresa leida = conector.Ejecutar(contexto =>
+            {
+                IEmpresa empresa = contexto.Proxy().ObtenerEmpresaPredeterminada();
+                Assert.Equal("Empresa Dos", empresa.Nombre);
+                contexto.Desvincular(empresa);
+                return empresa;
+            });
+            Assert.Equal("Empresa Dos", leida.Nombre);
         }
 
         [Fact]

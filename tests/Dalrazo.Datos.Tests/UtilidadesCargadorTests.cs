@@ -36,6 +36,9 @@ namespace Dalrazo.Datos.Tests
             Assert.Null(propiedades["Clave"]);
             Assert.Equal(new[] { "Datos=stubs/ejemplo.xml", "Usuario=Ana (admin); 1" },
                 propiedades.Select(p => p.Nombre + "=" + p.Valor).ToArray());
+
+            Assert.Equal("C", UtilidadesCargador.ObtenerValoresConector("C(A=1;B=2 )", out propiedades));
+            Assert.Equal(new[] { "A=1", "B=2" }, propiedades.Select(p => p.Nombre + "=" + p.Valor).ToArray());
         }
 
         [Theory]
