@@ -83,16 +83,15 @@ namespace Dalrazo.Datos.Entidades
 
         public override int GetHashCode()
         {
-            // XOR of the group and company hashes. Equals also compares name and logo, so the hash
-            // stays consistent. Throws NullReferenceException if Grupo is null.
-            return Grupo.GetHashCode() ^ Codigo.GetHashCode();
+            // XOR of the group code and company code hashes. Equals also compares name and logo, so
+            // the hash stays consistent. Throws NullReferenceException if Grupo or a code is null.
+            return Grupo.Codigo.GetHashCode() ^ Codigo.GetHashCode();
         }
 
         public bool Equals(Empresa otra)
         {
-            // Grupo.Equals uses the group's own type rules. Two companies whose groups are a
-            // GrupoEmpresas and a proxy with the same code are not equal.
-            return Grupo.Equals(otra.Grupo) &&
+            // The groups compare by code, so a GrupoEmpresas and a proxy of the same group match.
+            return Grupo.Codigo == otra.Grupo.Codigo &&
                    Codigo == otra.Codigo &&
                    Nombre == otra.Nombre &&
                    Logo == otra.Logo;

@@ -64,7 +64,7 @@ namespace Dalrazo.Datos.Entidades
 
         public bool Equals(Ubicacion otro)
         {
-            return Codigo == otro.Codigo;
+            return otro != null && Codigo == otro.Codigo;
         }     
     }
 }

@@ -39,10 +39,13 @@ namespace Dalrazo.Datos.Tests
         public void ObtenerEmpresaPredeterminada()
         {
             IEmpresa empresa = conector.Ejecutar(contexto => contexto.ObtenerEmpresaPredeterminada());
+            IEmpresa misma = conector.Ejecutar(contexto => contexto.ObtenerEmpresa("G2", "E1"));
 
             Assert.Equal("G2", empresa.Grupo.Codigo);
             Assert.Equal("E1", empresa.Codigo);
             Assert.Equal("Empresa Dos", empresa.Nombre);
+            Assert.True(empresa.Equals(misma));
+            Assert.Equal(empresa.GetHashCode(), misma.GetHashCode());
         }
 
         [Fact]
