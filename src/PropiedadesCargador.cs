@@ -55,8 +55,7 @@ namespace Dalrazo.Datos
                     KeyValuePair<string, object> par = this.enumerador.Current;
                     // Builds a new PropiedadCargador on every read, so two reads of Current give
                     // separate objects.
-                    PropiedadCargador pc = new PropiedadCargador(par.Key, par.Value);
-                    return pc;
+                    return new PropiedadCargador(par.Key, par.Value);
                 }
             }
 
@@ -78,8 +77,7 @@ namespace Dalrazo.Datos
 
             public bool MoveNext()
             {
-                bool resultado = this.enumerador.MoveNext();
-                return resultado;
+                return this.enumerador.MoveNext();
             }
 
             public void Reset()

@@ -104,10 +104,7 @@ namespace Dalrazo.Datos
                                             string formato,
                                             string codigo)
     {
-      // The cast types the final null as the list handle that ObtenerAlerta passes in the same
-      // position.
-      string texto = contexto.Csalertrad_pkg.DAME_ALERTA(formato, codigo, null, null, null, null, null, null, null, null, null, null, (decimal?)null);
-      return texto;
+      return contexto.Csalertrad_pkg.DAME_ALERTA(formato, codigo, null, null, null, null, null, null, null, null, null, null, null);
     }
 
     /// <summary>
@@ -124,8 +121,7 @@ namespace Dalrazo.Datos
       // an empty string, not null, so passing null is not the same as calling the overload with
       // one argument fewer.
       string parametro1 = Convert.ToString(arg1);
-      string texto = contexto.Csalertrad_pkg.DAME_ALERTA(formato, codigo, parametro1, null, null, null, null, null, null, null, null, null, (decimal?)null);
-      return texto;
+      return contexto.Csalertrad_pkg.DAME_ALERTA(formato, codigo, parametro1, null, null, null, null, null, null, null, null, null, null);
     }
 
     public static string ObtenerTextoAlerta(this IContexto contexto,
@@ -136,8 +132,7 @@ namespace Dalrazo.Datos
     {
       string parametro1 = Convert.ToString(arg1);
       string parametro2 = Convert.ToString(arg2);
-      string texto = contexto.Csalertrad_pkg.DAME_ALERTA(formato, codigo, parametro1, parametro2, null, null, null, null, null, null, null, null, (decimal?)null);
-      return texto;
+      return contexto.Csalertrad_pkg.DAME_ALERTA(formato, codigo, parametro1, parametro2, null, null, null, null, null, null, null, null, null);
     }
 
     public static string ObtenerTextoAlerta(this IContexto contexto,
@@ -150,8 +145,7 @@ namespace Dalrazo.Datos
       string parametro1 = Convert.ToString(arg1);
       string parametro2 = Convert.ToString(arg2);
       string parametro3 = Convert.ToString(arg3);
-      string texto = contexto.Csalertrad_pkg.DAME_ALERTA(formato, codigo, parametro1, parametro2, parametro3, null, null, null, null, null, null, null, (decimal?)null);
-      return texto;
+      return contexto.Csalertrad_pkg.DAME_ALERTA(formato, codigo, parametro1, parametro2, parametro3, null, null, null, null, null, null, null, null);
     }
 
     public static string ObtenerTextoAlerta(this IContexto contexto,
@@ -166,8 +160,7 @@ namespace Dalrazo.Datos
       string parametro2 = Convert.ToString(arg2);
       string parametro3 = Convert.ToString(arg3);
       string parametro4 = Convert.ToString(arg4);
-      string texto = contexto.Csalertrad_pkg.DAME_ALERTA(formato, codigo, parametro1, parametro2, parametro3, parametro4, null, null, null, null, null, null, (decimal?)null);
-      return texto;
+      return contexto.Csalertrad_pkg.DAME_ALERTA(formato, codigo, parametro1, parametro2, parametro3, parametro4, null, null, null, null, null, null, null);
     }
 
     public static string ObtenerTextoAlerta(this IContexto contexto,
@@ -184,8 +177,7 @@ namespace Dalrazo.Datos
       string parametro3 = Convert.ToString(arg3);
       string parametro4 = Convert.ToString(arg4);
       string parametro5 = Convert.ToString(arg5);
-      string texto = contexto.Csalertrad_pkg.DAME_ALERTA(formato, codigo, parametro1, parametro2, parametro3, parametro4, parametro5, null, null, null, null, null, (decimal?)null);
-      return texto;
+      return contexto.Csalertrad_pkg.DAME_ALERTA(formato, codigo, parametro1, parametro2, parametro3, parametro4, parametro5, null, null, null, null, null, null);
     }
 
     public static string ObtenerTextoAlerta(this IContexto contexto,
@@ -204,8 +196,7 @@ namespace Dalrazo.Datos
       string parametro4 = Convert.ToString(arg4);
       string parametro5 = Convert.ToString(arg5);
       string parametro6 = Convert.ToString(arg6);
-      string texto = contexto.Csalertrad_pkg.DAME_ALERTA(formato, codigo, parametro1, parametro2, parametro3, parametro4, parametro5, parametro6, null, null, null, null, (decimal?)null);
-      return texto;
+      return contexto.Csalertrad_pkg.DAME_ALERTA(formato, codigo, parametro1, parametro2, parametro3, parametro4, parametro5, parametro6, null, null, null, null, null);
     }
 
     public static string ObtenerTextoAlerta(this IContexto contexto,
@@ -226,8 +217,7 @@ namespace Dalrazo.Datos
       string parametro5 = Convert.ToString(arg5);
       string parametro6 = Convert.ToString(arg6);
       string parametro7 = Convert.ToString(arg7);
-      string texto = contexto.Csalertrad_pkg.DAME_ALERTA(formato, codigo, parametro1, parametro2, parametro3, parametro4, parametro5, parametro6, parametro7, null, null, null, (decimal?)null);
-      return texto;
+      return contexto.Csalertrad_pkg.DAME_ALERTA(formato, codigo, parametro1, parametro2, parametro3, parametro4, parametro5, parametro6, parametro7, null, null, null, null);
     }
 
     public static string ObtenerTextoAlerta(this IContexto contexto,
@@ -250,8 +240,7 @@ namespace Dalrazo.Datos
       string parametro6 = Convert.ToString(arg6);
       string parametro7 = Convert.ToString(arg7);
       string parametro8 = Convert.ToString(arg8);
-      string texto = contexto.Csalertrad_pkg.DAME_ALERTA(formato, codigo, parametro1, parametro2, parametro3, parametro4, parametro5, parametro6, parametro7, parametro8, null, null, (decimal?)null);
-      return texto;
+      return contexto.Csalertrad_pkg.DAME_ALERTA(formato, codigo, parametro1, parametro2, parametro3, parametro4, parametro5, parametro6, parametro7, parametro8, null, null, null);
     }
 
     public static string ObtenerTextoAlerta(this IContexto contexto,
@@ -276,8 +265,7 @@ namespace Dalrazo.Datos
       string parametro7 = Convert.ToString(arg7);
       string parametro8 = Convert.ToString(arg8);
       string parametro9 = Convert.ToString(arg9);
-      string texto = contexto.Csalertrad_pkg.DAME_ALERTA(formato, codigo, parametro1, parametro2, parametro3, parametro4, parametro5, parametro6, parametro7, parametro8, parametro9, null, (decimal?)null);
-      return texto;
+      return contexto.Csalertrad_pkg.DAME_ALERTA(formato, codigo, parametro1, parametro2, parametro3, parametro4, parametro5, parametro6, parametro7, parametro8, parametro9, null, null);
     }
 
     /// <summary>
@@ -307,8 +295,7 @@ namespace Dalrazo.Datos
       string parametro8 = Convert.ToString(arg8);
       string parametro9 = Convert.ToString(arg9);
       string parametro10 = Convert.ToString(arg10);
-      string texto = contexto.Csalertrad_pkg.DAME_ALERTA(formato, codigo, parametro1, parametro2, parametro3, parametro4, parametro5, parametro6, parametro7, parametro8, parametro9, parametro10, (decimal?)null);
-      return texto;
+      return contexto.Csalertrad_pkg.DAME_ALERTA(formato, codigo, parametro1, parametro2, parametro3, parametro4, parametro5, parametro6, parametro7, parametro8, parametro9, parametro10, null);
     }
 
     /// <summary>
@@ -346,9 +333,8 @@ namespace Dalrazo.Datos
 
         // All values are copied into the Alerta before the finally deletes the list, so the
         // returned object no longer needs the list.
-        Alerta alerta = new Alerta(formato, codigo, texto, titulo, textoBoton1, textoBoton2,
-                                    textoBoton3, textoBoton4, textoBoton5, numeroBotonDefecto, tipo);
-        return alerta;
+        return new Alerta(formato, codigo, texto, titulo, textoBoton1, textoBoton2,
+                          textoBoton3, textoBoton4, textoBoton5, numeroBotonDefecto, tipo);
       }
       finally
       {
@@ -384,9 +370,8 @@ namespace Dalrazo.Datos
         int numeroBotonDefecto = Convert.ToInt32(contexto.Cs_control_amedida_pkg.DAME_PARAM_NUM(lpr, "P_N_BOTON_DEF"));
         string tipo = contexto.Cs_control_amedida_pkg.DAME_PARAM_CAR(lpr, "P_TIPO");
 
-        Alerta alerta = new Alerta(formato, codigo, texto, titulo, textoBoton1, textoBoton2,
-                                    textoBoton3, textoBoton4, textoBoton5, numeroBotonDefecto, tipo);
-        return alerta;
+        return new Alerta(formato, codigo, texto, titulo, textoBoton1, textoBoton2,
+                          textoBoton3, textoBoton4, textoBoton5, numeroBotonDefecto, tipo);
       }
       finally
       {
@@ -417,9 +402,8 @@ namespace Dalrazo.Datos
         int numeroBotonDefecto = Convert.ToInt32(contexto.Cs_control_amedida_pkg.DAME_PARAM_NUM(lpr, "P_N_BOTON_DEF"));
         string tipo = contexto.Cs_control_amedida_pkg.DAME_PARAM_CAR(lpr, "P_TIPO");
 
-        Alerta alerta = new Alerta(formato, codigo, texto, titulo, textoBoton1, textoBoton2,
-                                    textoBoton3, textoBoton4, textoBoton5, numeroBotonDefecto, tipo);
-        return alerta;
+        return new Alerta(formato, codigo, texto, titulo, textoBoton1, textoBoton2,
+                          textoBoton3, textoBoton4, textoBoton5, numeroBotonDefecto, tipo);
       }
       finally
       {
@@ -452,9 +436,8 @@ namespace Dalrazo.Datos
         int numeroBotonDefecto = Convert.ToInt32(contexto.Cs_control_amedida_pkg.DAME_PARAM_NUM(lpr, "P_N_BOTON_DEF"));
         string tipo = contexto.Cs_control_amedida_pkg.DAME_PARAM_CAR(lpr, "P_TIPO");
 
-        Alerta alerta = new Alerta(formato, codigo, texto, titulo, textoBoton1, textoBoton2,
-                                    textoBoton3, textoBoton4, textoBoton5, numeroBotonDefecto, tipo);
-        return alerta;
+        return new Alerta(formato, codigo, texto, titulo, textoBoton1, textoBoton2,
+                          textoBoton3, textoBoton4, textoBoton5, numeroBotonDefecto, tipo);
       }
       finally
       {
@@ -489,9 +472,8 @@ namespace Dalrazo.Datos
         int numeroBotonDefecto = Convert.ToInt32(contexto.Cs_control_amedida_pkg.DAME_PARAM_NUM(lpr, "P_N_BOTON_DEF"));
         string tipo = contexto.Cs_control_amedida_pkg.DAME_PARAM_CAR(lpr, "P_TIPO");
 
-        Alerta alerta = new Alerta(formato, codigo, texto, titulo, textoBoton1, textoBoton2,
-                                    textoBoton3, textoBoton4, textoBoton5, numeroBotonDefecto, tipo);
-        return alerta;
+        return new Alerta(formato, codigo, texto, titulo, textoBoton1, textoBoton2,
+                          textoBoton3, textoBoton4, textoBoton5, numeroBotonDefecto, tipo);
       }
       finally
       {
@@ -528,9 +510,8 @@ namespace Dalrazo.Datos
         int numeroBotonDefecto = Convert.ToInt32(contexto.Cs_control_amedida_pkg.DAME_PARAM_NUM(lpr, "P_N_BOTON_DEF"));
         string tipo = contexto.Cs_control_amedida_pkg.DAME_PARAM_CAR(lpr, "P_TIPO");
 
-        Alerta alerta = new Alerta(formato, codigo, texto, titulo, textoBoton1, textoBoton2,
-                                    textoBoton3, textoBoton4, textoBoton5, numeroBotonDefecto, tipo);
-        return alerta;
+        return new Alerta(formato, codigo, texto, titulo, textoBoton1, textoBoton2,
+                          textoBoton3, textoBoton4, textoBoton5, numeroBotonDefecto, tipo);
       }
       finally
       {
@@ -569,9 +550,8 @@ namespace Dalrazo.Datos
         int numeroBotonDefecto = Convert.ToInt32(contexto.Cs_control_amedida_pkg.DAME_PARAM_NUM(lpr, "P_N_BOTON_DEF"));
         string tipo = contexto.Cs_control_amedida_pkg.DAME_PARAM_CAR(lpr, "P_TIPO");
 
-        Alerta alerta = new Alerta(formato, codigo, texto, titulo, textoBoton1, textoBoton2,
-                                    textoBoton3, textoBoton4, textoBoton5, numeroBotonDefecto, tipo);
-        return alerta;
+        return new Alerta(formato, codigo, texto, titulo, textoBoton1, textoBoton2,
+                          textoBoton3, textoBoton4, textoBoton5, numeroBotonDefecto, tipo);
       }
       finally
       {
@@ -612,9 +592,8 @@ namespace Dalrazo.Datos
         int numeroBotonDefecto = Convert.ToInt32(contexto.Cs_control_amedida_pkg.DAME_PARAM_NUM(lpr, "P_N_BOTON_DEF"));
         string tipo = contexto.Cs_control_amedida_pkg.DAME_PARAM_CAR(lpr, "P_TIPO");
 
-        Alerta alerta = new Alerta(formato, codigo, texto, titulo, textoBoton1, textoBoton2,
-                                    textoBoton3, textoBoton4, textoBoton5, numeroBotonDefecto, tipo);
-        return alerta;
+        return new Alerta(formato, codigo, texto, titulo, textoBoton1, textoBoton2,
+                          textoBoton3, textoBoton4, textoBoton5, numeroBotonDefecto, tipo);
       }
       finally
       {
@@ -657,9 +636,8 @@ namespace Dalrazo.Datos
         int numeroBotonDefecto = Convert.ToInt32(contexto.Cs_control_amedida_pkg.DAME_PARAM_NUM(lpr, "P_N_BOTON_DEF"));
         string tipo = contexto.Cs_control_amedida_pkg.DAME_PARAM_CAR(lpr, "P_TIPO");
 
-        Alerta alerta = new Alerta(formato, codigo, texto, titulo, textoBoton1, textoBoton2,
-                                    textoBoton3, textoBoton4, textoBoton5, numeroBotonDefecto, tipo);
-        return alerta;
+        return new Alerta(formato, codigo, texto, titulo, textoBoton1, textoBoton2,
+                          textoBoton3, textoBoton4, textoBoton5, numeroBotonDefecto, tipo);
       }
       finally
       {
@@ -704,9 +682,8 @@ namespace Dalrazo.Datos
         int numeroBotonDefecto = Convert.ToInt32(contexto.Cs_control_amedida_pkg.DAME_PARAM_NUM(lpr, "P_N_BOTON_DEF"));
         string tipo = contexto.Cs_control_amedida_pkg.DAME_PARAM_CAR(lpr, "P_TIPO");
 
-        Alerta alerta = new Alerta(formato, codigo, texto, titulo, textoBoton1, textoBoton2,
-                                    textoBoton3, textoBoton4, textoBoton5, numeroBotonDefecto, tipo);
-        return alerta;
+        return new Alerta(formato, codigo, texto, titulo, textoBoton1, textoBoton2,
+                          textoBoton3, textoBoton4, textoBoton5, numeroBotonDefecto, tipo);
       }
       finally
       {
@@ -756,9 +733,8 @@ namespace Dalrazo.Datos
         int numeroBotonDefecto = Convert.ToInt32(contexto.Cs_control_amedida_pkg.DAME_PARAM_NUM(lpr, "P_N_BOTON_DEF"));
         string tipo = contexto.Cs_control_amedida_pkg.DAME_PARAM_CAR(lpr, "P_TIPO");
 
-        Alerta alerta = new Alerta(formato, codigo, texto, titulo, textoBoton1, textoBoton2,
-                                    textoBoton3, textoBoton4, textoBoton5, numeroBotonDefecto, tipo);
-        return alerta;
+        return new Alerta(formato, codigo, texto, titulo, textoBoton1, textoBoton2,
+                          textoBoton3, textoBoton4, textoBoton5, numeroBotonDefecto, tipo);
       }
       finally
       {
@@ -853,8 +829,7 @@ Dictionary<string, string> prompts = new Dictionary<string, string>(StringCompar
       tabla = tabla.ToUpper();
 
       // The routine's result is returned as is; null means it gave no number.
-      decimal? resultado = contexto.Cs_campo_pkg.DAME_NUM(tabla, campo, null, null, null, null, null, null, null, null, null, null, null, null, null, null, null, null, null, null, null, null);
-      return resultado;
+      return contexto.Cs_campo_pkg.DAME_NUM(tabla, campo, null, null, null, null, null, null, null, null, null, null, null, null, null, null, null, null, null, null, null, null);
     }
 
     /// <summary>
@@ -869,8 +844,7 @@ Dictionary<string, string> prompts = new Dictionary<string, string>(StringCompar
 
       tabla = tabla.ToUpper();
 
-      decimal? resultado = contexto.Cs_campo_pkg.DAME_NUM(tabla, campo, Convert.ToString(columna1), null, null, null, null, null, null, null, null, null, null, null, null, null, null, null, null, null, null, null);
-      return resultado;
+      return contexto.Cs_campo_pkg.DAME_NUM(tabla, campo, Convert.ToString(columna1), null, null, null, null, null, null, null, null, null, null, null, null, null, null, null, null, null, null, null);
     }
 
     public static decimal? ObtenerCampoNumerico(this IContexto contexto, string tabla, string campo, object columna1, object columna2)
@@ -880,8 +854,7 @@ Dictionary<string, string> prompts = new Dictionary<string, string>(StringCompar
 
       tabla = tabla.ToUpper();
 
-      decimal? resultado = contexto.Cs_campo_pkg.DAME_NUM(tabla, campo, Convert.ToString(columna1), Convert.ToString(columna2), null, null, null, null, null, null, null, null, null, null, null, null, null, null, null, null, null, null);
-      return resultado;
+      return contexto.Cs_campo_pkg.DAME_NUM(tabla, campo, Convert.ToString(columna1), Convert.ToString(columna2), null, null, null, null, null, null, null, null, null, null, null, null, null, null, null, null, null, null);
     }
 
     public static decimal? ObtenerCampoNumerico(this IContexto contexto, string tabla, string campo, object columna1, object columna2, object columna3)
@@ -891,8 +864,7 @@ Dictionary<string, string> prompts = new Dictionary<string, string>(StringCompar
 
       tabla = tabla.ToUpper();
 
-      decimal? resultado = contexto.Cs_campo_pkg.DAME_NUM(tabla, campo, Convert.ToString(columna1), Convert.ToString(columna2), Convert.ToString(columna3), null, null, null, null, null, null, null, null, null, null, null, null, null, null, null, null, null);
-      return resultado;
+      return contexto.Cs_campo_pkg.DAME_NUM(tabla, campo, Convert.ToString(columna1), Convert.ToString(columna2), Convert.ToString(columna3), null, null, null, null, null, null, null, null, null, null, null, null, null, null, null, null, null);
     }
 
     public static decimal? ObtenerCampoNumerico(this IContexto contexto, string tabla, string campo, object columna1, object columna2, object columna3, object columna4)
@@ -902,8 +874,7 @@ Dictionary<string, string> prompts = new Dictionary<string, string>(StringCompar
 
       tabla = tabla.ToUpper();
 
-      decimal? resultado = contexto.Cs_campo_pkg.DAME_NUM(tabla, campo, Convert.ToString(columna1), Convert.ToString(columna2), Convert.ToString(columna3), Convert.ToString(columna4), null, null, null, null, null, null, null, null, null, null, null, null, null, null, null, null);
-      return resultado;
+      return contexto.Cs_campo_pkg.DAME_NUM(tabla, campo, Convert.ToString(columna1), Convert.ToString(columna2), Convert.ToString(columna3), Convert.ToString(columna4), null, null, null, null, null, null, null, null, null, null, null, null, null, null, null, null);
     }
 
     public static decimal? ObtenerCampoNumerico(this IContexto contexto, string tabla, string campo, object columna1, object columna2, object columna3, object columna4, object columna5)
@@ -913,8 +884,7 @@ Dictionary<string, string> prompts = new Dictionary<string, string>(StringCompar
 
       tabla = tabla.ToUpper();
 
-      decimal? resultado = contexto.Cs_campo_pkg.DAME_NUM(tabla, campo, Convert.ToString(columna1), Convert.ToString(columna2), Convert.ToString(columna3), Convert.ToString(columna4), Convert.ToString(columna5), null, null, null, null, null, null, null, null, null, null, null, null, null, null, null);
-      return resultado;
+      return contexto.Cs_campo_pkg.DAME_NUM(tabla, campo, Convert.ToString(columna1), Convert.ToString(columna2), Convert.ToString(columna3), Convert.ToString(columna4), Convert.ToString(columna5), null, null, null, null, null, null, null, null, null, null, null, null, null, null, null);
     }
 
     public static decimal? ObtenerCampoNumerico(this IContexto contexto, string tabla, string campo, object columna1, object columna2, object columna3, object columna4, object columna5, object columna6)
@@ -924,8 +894,7 @@ Dictionary<string, string> prompts = new Dictionary<string, string>(StringCompar
 
       tabla = tabla.ToUpper();
 
-      decimal? resultado = contexto.Cs_campo_pkg.DAME_NUM(tabla, campo, Convert.ToString(columna1), Convert.ToString(columna2), Convert.ToString(columna3), Convert.ToString(columna4), Convert.ToString(columna5), Convert.ToString(columna6), null, null, null, null, null, null, null, null, null, null, null, null, null, null);
-      return resultado;
+      return contexto.Cs_campo_pkg.DAME_NUM(tabla, campo, Convert.ToString(columna1), Convert.ToString(columna2), Convert.ToString(columna3), Convert.ToString(columna4), Convert.ToString(columna5), Convert.ToString(columna6), null, null, null, null, null, null, null, null, null, null, null, null, null, null);
     }
 
     public static decimal? ObtenerCampoNumerico(this IContexto contexto, string tabla, string campo, object columna1, object columna2, object columna3, object columna4, object columna5, object columna6, object columna7)
@@ -935,8 +904,7 @@ Dictionary<string, string> prompts = new Dictionary<string, string>(StringCompar
 
       tabla = tabla.ToUpper();
 
-      decimal? resultado = contexto.Cs_campo_pkg.DAME_NUM(tabla, campo, Convert.ToString(columna1), Convert.ToString(columna2), Convert.ToString(columna3), Convert.ToString(columna4), Convert.ToString(columna5), Convert.ToString(columna6), Convert.ToString(columna7), null, null, null, null, null, null, null, null, null, null, null, null, null);
-      return resultado;
+      return contexto.Cs_campo_pkg.DAME_NUM(tabla, campo, Convert.ToString(columna1), Convert.ToString(columna2), Convert.ToString(columna3), Convert.ToString(columna4), Convert.ToString(columna5), Convert.ToString(columna6), Convert.ToString(columna7), null, null, null, null, null, null, null, null, null, null, null, null, null);
     }
 
     public static decimal? ObtenerCampoNumerico(this IContexto contexto, string tabla, string campo, object columna1, object columna2, object columna3, object columna4, object columna5, object columna6, object columna7, object columna8)
@@ -946,8 +914,7 @@ Dictionary<string, string> prompts = new Dictionary<string, string>(StringCompar
 
       tabla = tabla.ToUpper();
 
-      decimal? resultado = contexto.Cs_campo_pkg.DAME_NUM(tabla, campo, Convert.ToString(columna1), Convert.ToString(columna2), Convert.ToString(columna3), Convert.ToString(columna4), Convert.ToString(columna5), Convert.ToString(columna6), Convert.ToString(columna7), Convert.ToString(columna8), null, null, null, null, null, null, null, null, null, null, null, null);
-      return resultado;
+      return contexto.Cs_campo_pkg.DAME_NUM(tabla, campo, Convert.ToString(columna1), Convert.ToString(columna2), Convert.ToString(columna3), Convert.ToString(columna4), Convert.ToString(columna5), Convert.ToString(columna6), Convert.ToString(columna7), Convert.ToString(columna8), null, null, null, null, null, null, null, null, null, null, null, null);
     }
 
     public static decimal? ObtenerCampoNumerico(this IContexto contexto, string tabla, string campo, object columna1, object columna2, object columna3, object columna4, object columna5, object columna6, object columna7, object columna8, object columna9)
@@ -957,8 +924,7 @@ Dictionary<string, string> prompts = new Dictionary<string, string>(StringCompar
 
       tabla = tabla.ToUpper();
 
-      decimal? resultado = contexto.Cs_campo_pkg.DAME_NUM(tabla, campo, Convert.ToString(columna1), Convert.ToString(columna2), Convert.ToString(columna3), Convert.ToString(columna4), Convert.ToString(columna5), Convert.ToString(columna6), Convert.ToString(columna7), Convert.ToString(columna8), Convert.ToString(columna9), null, null, null, null, null, null, null, null, null, null, null);
-      return resultado;
+      return contexto.Cs_campo_pkg.DAME_NUM(tabla, campo, Convert.ToString(columna1), Convert.ToString(columna2), Convert.ToString(columna3), Convert.ToString(columna4), Convert.ToString(columna5), Convert.ToString(columna6), Convert.ToString(columna7), Convert.ToString(columna8), Convert.ToString(columna9), null, null, null, null, null, null, null, null, null, null, null);
     }
 
     public static decimal? ObtenerCampoNumerico(this IContexto contexto, string tabla, string campo, object columna1, object columna2, object columna3, object columna4, object columna5, object columna6, object columna7, object columna8, object columna9, object columna10)
@@ -968,8 +934,7 @@ Dictionary<string, string> prompts = new Dictionary<string, string>(StringCompar
 
       tabla = tabla.ToUpper();
 
-      decimal? resultado = contexto.Cs_campo_pkg.DAME_NUM(tabla, campo, Convert.ToString(columna1), Convert.ToString(columna2), Convert.ToString(columna3), Convert.ToString(columna4), Convert.ToString(columna5), Convert.ToString(columna6), Convert.ToString(columna7), Convert.ToString(columna8), Convert.ToString(columna9), Convert.ToString(columna10), null, null, null, null, null, null, null, null, null, null);
-      return resultado;
+      return contexto.Cs_campo_pkg.DAME_NUM(tabla, campo, Convert.ToString(columna1), Convert.ToString(columna2), Convert.ToString(columna3), Convert.ToString(columna4), Convert.ToString(columna5), Convert.ToString(columna6), Convert.ToString(columna7), Convert.ToString(columna8), Convert.ToString(columna9), Convert.ToString(columna10), null, null, null, null, null, null, null, null, null, null);
     }
 
     public static decimal? ObtenerCampoNumerico(this IContexto contexto, string tabla, string campo, object columna1, object columna2, object columna3, object columna4, object columna5, object columna6, object columna7, object columna8, object columna9, object columna10, object columna11)
@@ -979,8 +944,7 @@ Dictionary<string, string> prompts = new Dictionary<string, string>(StringCompar
 
       tabla = tabla.ToUpper();
 
-      decimal? resultado = contexto.Cs_campo_pkg.DAME_NUM(tabla, campo, Convert.ToString(columna1), Convert.ToString(columna2), Convert.ToString(columna3), Convert.ToString(columna4), Convert.ToString(columna5), Convert.ToString(columna6), Convert.ToString(columna7), Convert.ToString(columna8), Convert.ToString(columna9), Convert.ToString(columna10), Convert.ToString(columna11), null, null, null, null, null, null, null, null, null);
-      return resultado;
+      return contexto.Cs_campo_pkg.DAME_NUM(tabla, campo, Convert.ToString(columna1), Convert.ToString(columna2), Convert.ToString(columna3), Convert.ToString(columna4), Convert.ToString(columna5), Convert.ToString(columna6), Convert.ToString(columna7), Convert.ToString(columna8), Convert.ToString(columna9), Convert.ToString(columna10), Convert.ToString(columna11), null, null, null, null, null, null, null, null, null);
     }
 
     public static decimal? ObtenerCampoNumerico(this IContexto contexto, string tabla, string campo, object columna1, object columna2, object columna3, object columna4, object columna5, object columna6, object columna7, object columna8, object columna9, object columna10, object columna11, object columna12)
@@ -990,8 +954,7 @@ Dictionary<string, string> prompts = new Dictionary<string, string>(StringCompar
 
       tabla = tabla.ToUpper();
 
-      decimal? resultado = contexto.Cs_campo_pkg.DAME_NUM(tabla, campo, Convert.ToString(columna1), Convert.ToString(columna2), Convert.ToString(columna3), Convert.ToString(columna4), Convert.ToString(columna5), Convert.ToString(columna6), Convert.ToString(columna7), Convert.ToString(columna8), Convert.ToString(columna9), Convert.ToString(columna10), Convert.ToString(columna11), Convert.ToString(columna12), null, null, null, null, null, null, null, null);
-      return resultado;
+      return contexto.Cs_campo_pkg.DAME_NUM(tabla, campo, Convert.ToString(columna1), Convert.ToString(columna2), Convert.ToString(columna3), Convert.ToString(columna4), Convert.ToString(columna5), Convert.ToString(columna6), Convert.ToString(columna7), Convert.ToString(columna8), Convert.ToString(columna9), Convert.ToString(columna10), Convert.ToString(columna11), Convert.ToString(columna12), null, null, null, null, null, null, null, null);
     }
 
     public static decimal? ObtenerCampoNumerico(this IContexto contexto, string tabla, string campo, object columna1, object columna2, object columna3, object columna4, object columna5, object columna6, object columna7, object columna8, object columna9, object columna10, object columna11, object columna12, object columna13)
@@ -1001,8 +964,7 @@ Dictionary<string, string> prompts = new Dictionary<string, string>(StringCompar
 
       tabla = tabla.ToUpper();
 
-      decimal? resultado = contexto.Cs_campo_pkg.DAME_NUM(tabla, campo, Convert.ToString(columna1), Convert.ToString(columna2), Convert.ToString(columna3), Convert.ToString(columna4), Convert.ToString(columna5), Convert.ToString(columna6), Convert.ToString(columna7), Convert.ToString(columna8), Convert.ToString(columna9), Convert.ToString(columna10), Convert.ToString(columna11), Convert.ToString(columna12), Convert.ToString(columna13), null, null, null, null, null, null, null);
-      return resultado;
+      return contexto.Cs_campo_pkg.DAME_NUM(tabla, campo, Convert.ToString(columna1), Convert.ToString(columna2), Convert.ToString(columna3), Convert.ToString(columna4), Convert.ToString(columna5), Convert.ToString(columna6), Convert.ToString(columna7), Convert.ToString(columna8), Convert.ToString(columna9), Convert.ToString(columna10), Convert.ToString(columna11), Convert.ToString(columna12), Convert.ToString(columna13), null, null, null, null, null, null, null);
     }
 
     public static decimal? ObtenerCampoNumerico(this IContexto contexto, string tabla, string campo, object columna1, object columna2, object columna3, object columna4, object columna5, object columna6, object columna7, object columna8, object columna9, object columna10, object columna11, object columna12, object columna13, object columna14)
@@ -1012,8 +974,7 @@ Dictionary<string, string> prompts = new Dictionary<string, string>(StringCompar
 
       tabla = tabla.ToUpper();
 
-      decimal? resultado = contexto.Cs_campo_pkg.DAME_NUM(tabla, campo, Convert.ToString(columna1), Convert.ToString(columna2), Convert.ToString(columna3), Convert.ToString(columna4), Convert.ToString(columna5), Convert.ToString(columna6), Convert.ToString(columna7), Convert.ToString(columna8), Convert.ToString(columna9), Convert.ToString(columna10), Convert.ToString(columna11), Convert.ToString(columna12), Convert.ToString(columna13), Convert.ToString(columna14), null, null, null, null, null, null);
-      return resultado;
+      return contexto.Cs_campo_pkg.DAME_NUM(tabla, campo, Convert.ToString(columna1), Convert.ToString(columna2), Convert.ToString(columna3), Convert.ToString(columna4), Convert.ToString(columna5), Convert.ToString(columna6), Convert.ToString(columna7), Convert.ToString(columna8), Convert.ToString(columna9), Convert.ToString(columna10), Convert.ToString(columna11), Convert.ToString(columna12), Convert.ToString(columna13), Convert.ToString(columna14), null, null, null, null, null, null);
     }
 
     public static decimal? ObtenerCampoNumerico(this IContexto contexto, string tabla, string campo, object columna1, object columna2, object columna3, object columna4, object columna5, object columna6, object columna7, object columna8, object columna9, object columna10, object columna11, object columna12, object columna13, object columna14, object columna15)
@@ -1023,8 +984,7 @@ Dictionary<string, string> prompts = new Dictionary<string, string>(StringCompar
 
       tabla = tabla.ToUpper();
 
-      decimal? resultado = contexto.Cs_campo_pkg.DAME_NUM(tabla, campo, Convert.ToString(columna1), Convert.ToString(columna2), Convert.ToString(columna3), Convert.ToString(columna4), Convert.ToString(columna5), Convert.ToString(columna6), Convert.ToString(columna7), Convert.ToString(columna8), Convert.ToString(columna9), Convert.ToString(columna10), Convert.ToString(columna11), Convert.ToString(columna12), Convert.ToString(columna13), Convert.ToString(columna14), Convert.ToString(columna15), null, null, null, null, null);
-      return resultado;
+      return contexto.Cs_campo_pkg.DAME_NUM(tabla, campo, Convert.ToString(columna1), Convert.ToString(columna2), Convert.ToString(columna3), Convert.ToString(columna4), Convert.ToString(columna5), Convert.ToString(columna6), Convert.ToString(columna7), Convert.ToString(columna8), Convert.ToString(columna9), Convert.ToString(columna10), Convert.ToString(columna11), Convert.ToString(columna12), Convert.ToString(columna13), Convert.ToString(columna14), Convert.ToString(columna15), null, null, null, null, null);
     }
 
     public static decimal? ObtenerCampoNumerico(this IContexto contexto, string tabla, string campo, object columna1, object columna2, object columna3, object columna4, object columna5, object columna6, object columna7, object columna8, object columna9, object columna10, object columna11, object columna12, object columna13, object columna14, object columna15, object columna16)
@@ -1034,8 +994,7 @@ Dictionary<string, string> prompts = new Dictionary<string, string>(StringCompar
 
       tabla = tabla.ToUpper();
 
-      decimal? resultado = contexto.Cs_campo_pkg.DAME_NUM(tabla, campo, Convert.ToString(columna1), Convert.ToString(columna2), Convert.ToString(columna3), Convert.ToString(columna4), Convert.ToString(columna5), Convert.ToString(columna6), Convert.ToString(columna7), Convert.ToString(columna8), Convert.ToString(columna9), Convert.ToString(columna10), Convert.ToString(columna11), Convert.ToString(columna12), Convert.ToString(columna13), Convert.ToString(columna14), Convert.ToString(columna15), Convert.ToString(columna16), null, null, null, null);
-      return resultado;
+      return contexto.Cs_campo_pkg.DAME_NUM(tabla, campo, Convert.ToString(columna1), Convert.ToString(columna2), Convert.ToString(columna3), Convert.ToString(columna4), Convert.ToString(columna5), Convert.ToString(columna6), Convert.ToString(columna7), Convert.ToString(columna8), Convert.ToString(columna9), Convert.ToString(columna10), Convert.ToString(columna11), Convert.ToString(columna12), Convert.ToString(columna13), Convert.ToString(columna14), Convert.ToString(columna15), Convert.ToString(columna16), null, null, null, null);
     }
 
     public static decimal? ObtenerCampoNumerico(this IContexto contexto, string tabla, string campo, object columna1, object columna2, object columna3, object columna4, object columna5, object columna6, object columna7, object columna8, object columna9, object columna10, object columna11, object columna12, object columna13, object columna14, object columna15, object columna16, object columna17)
@@ -1045,8 +1004,7 @@ Dictionary<string, string> prompts = new Dictionary<string, string>(StringCompar
 
       tabla = tabla.ToUpper();
 
-      decimal? resultado = contexto.Cs_campo_pkg.DAME_NUM(tabla, campo, Convert.ToString(columna1), Convert.ToString(columna2), Convert.ToString(columna3), Convert.ToString(columna4), Convert.ToString(columna5), Convert.ToString(columna6), Convert.ToString(columna7), Convert.ToString(columna8), Convert.ToString(columna9), Convert.ToString(columna10), Convert.ToString(columna11), Convert.ToString(columna12), Convert.ToString(columna13), Convert.ToString(columna14), Convert.ToString(columna15), Convert.ToString(columna16), Convert.ToString(columna17), null, null, null);
-      return resultado;
+      return contexto.Cs_campo_pkg.DAME_NUM(tabla, campo, Convert.ToString(columna1), Convert.ToString(columna2), Convert.ToString(columna3), Convert.ToString(columna4), Convert.ToString(columna5), Convert.ToString(columna6), Convert.ToString(columna7), Convert.ToString(columna8), Convert.ToString(columna9), Convert.ToString(columna10), Convert.ToString(columna11), Convert.ToString(columna12), Convert.ToString(columna13), Convert.ToString(columna14), Convert.ToString(columna15), Convert.ToString(columna16), Convert.ToString(columna17), null, null, null);
     }
 
     public static decimal? ObtenerCampoNumerico(this IContexto contexto, string tabla, string campo, object columna1, object columna2, object columna3, object columna4, object columna5, object columna6, object columna7, object columna8, object columna9, object columna10, object columna11, object columna12, object columna13, object columna14, object columna15, object columna16, object columna17, object columna18)
@@ -1056,8 +1014,7 @@ Dictionary<string, string> prompts = new Dictionary<string, string>(StringCompar
 
       tabla = tabla.ToUpper();
 
-      decimal? resultado = contexto.Cs_campo_pkg.DAME_NUM(tabla, campo, Convert.ToString(columna1), Convert.ToString(columna2), Convert.ToString(columna3), Convert.ToString(columna4), Convert.ToString(columna5), Convert.ToString(columna6), Convert.ToString(columna7), Convert.ToString(columna8), Convert.ToString(columna9), Convert.ToString(columna10), Convert.ToString(columna11), Convert.ToString(columna12), Convert.ToString(columna13), Convert.ToString(columna14), Convert.ToString(columna15), Convert.ToString(columna16), Convert.ToString(columna17), Convert.ToString(columna18), null, null);
-      return resultado;
+      return contexto.Cs_campo_pkg.DAME_NUM(tabla, campo, Convert.ToString(columna1), Convert.ToString(columna2), Convert.ToString(columna3), Convert.ToString(columna4), Convert.ToString(columna5), Convert.ToString(columna6), Convert.ToString(columna7), Convert.ToString(columna8), Convert.ToString(columna9), Convert.ToString(columna10), Convert.ToString(columna11), Convert.ToString(columna12), Convert.ToString(columna13), Convert.ToString(columna14), Convert.ToString(columna15), Convert.ToString(columna16), Convert.ToString(columna17), Convert.ToString(columna18), null, null);
     }
 
     public static decimal? ObtenerCampoNumerico(this IContexto contexto, string tabla, string campo, object columna1, object columna2, object columna3, object columna4, object columna5, object columna6, object columna7, object columna8, object columna9, object columna10, object columna11, object columna12, object columna13, object columna14, object columna15, object columna16, object columna17, object columna18, object columna19)
@@ -1067,8 +1024,7 @@ Dictionary<string, string> prompts = new Dictionary<string, string>(StringCompar
 
       tabla = tabla.ToUpper();
 
-      decimal? resultado = contexto.Cs_campo_pkg.DAME_NUM(tabla, campo, Convert.ToString(columna1), Convert.ToString(columna2), Convert.ToString(columna3), Convert.ToString(columna4), Convert.ToString(columna5), Convert.ToString(columna6), Convert.ToString(columna7), Convert.ToString(columna8), Convert.ToString(columna9), Convert.ToString(columna10), Convert.ToString(columna11), Convert.ToString(columna12), Convert.ToString(columna13), Convert.ToString(columna14), Convert.ToString(columna15), Convert.ToString(columna16), Convert.ToString(columna17), Convert.ToString(columna18), Convert.ToString(columna19), null);
-      return resultado;
+      return contexto.Cs_campo_pkg.DAME_NUM(tabla, campo, Convert.ToString(columna1), Convert.ToString(columna2), Convert.ToString(columna3), Convert.ToString(columna4), Convert.ToString(columna5), Convert.ToString(columna6), Convert.ToString(columna7), Convert.ToString(columna8), Convert.ToString(columna9), Convert.ToString(columna10), Convert.ToString(columna11), Convert.ToString(columna12), Convert.ToString(columna13), Convert.ToString(columna14), Convert.ToString(columna15), Convert.ToString(columna16), Convert.ToString(columna17), Convert.ToString(columna18), Convert.ToString(columna19), null);
     }
 
     /// <summary>
@@ -1081,8 +1037,7 @@ Dictionary<string, string> prompts = new Dictionary<string, string>(StringCompar
 
       tabla = tabla.ToUpper();
 
-      decimal? resultado = contexto.Cs_campo_pkg.DAME_NUM(tabla, campo, Convert.ToString(columna1), Convert.ToString(columna2), Convert.ToString(columna3), Convert.ToString(columna4), Convert.ToString(columna5), Convert.ToString(columna6), Convert.ToString(columna7), Convert.ToString(columna8), Convert.ToString(columna9), Convert.ToString(columna10), Convert.ToString(columna11), Convert.ToString(columna12), Convert.ToString(columna13), Convert.ToString(columna14), Convert.ToString(columna15), Convert.ToString(columna16), Convert.ToString(columna17), Convert.ToString(columna18), Convert.ToString(columna19), Convert.ToString(columna20));
-      return resultado;
+      return contexto.Cs_campo_pkg.DAME_NUM(tabla, campo, Convert.ToString(columna1), Convert.ToString(columna2), Convert.ToString(columna3), Convert.ToString(columna4), Convert.ToString(columna5), Convert.ToString(columna6), Convert.ToString(columna7), Convert.ToString(columna8), Convert.ToString(columna9), Convert.ToString(columna10), Convert.ToString(columna11), Convert.ToString(columna12), Convert.ToString(columna13), Convert.ToString(columna14), Convert.ToString(columna15), Convert.ToString(columna16), Convert.ToString(columna17), Convert.ToString(columna18), Convert.ToString(columna19), Convert.ToString(columna20));
     }
 
     /// <summary>
@@ -1097,8 +1052,7 @@ Dictionary<string, string> prompts = new Dictionary<string, string>(StringCompar
 
       tabla = tabla.ToUpper();
 
-      string resultado = contexto.Cs_campo_pkg.DAME_CAR(tabla, campo, null, null, null, null, null, null, null, null, null, null, null, null, null, null, null, null, null, null, null, null);
-      return resultado;
+      return contexto.Cs_campo_pkg.DAME_CAR(tabla, campo, null, null, null, null, null, null, null, null, null, null, null, null, null, null, null, null, null, null, null, null);
     }
 
     public static string ObtenerCampoTexto(this IContexto contexto, string tabla, string campo, object columna1)
@@ -1108,8 +1062,7 @@ Dictionary<string, string> prompts = new Dictionary<string, string>(StringCompar
 
       tabla = tabla.ToUpper();
 
-      string resultado = contexto.Cs_campo_pkg.DAME_CAR(tabla, campo, Convert.ToString(columna1), null, null, null, null, null, null, null, null, null, null, null, null, null, null, null, null, null, null, null);
-      return resultado;
+      return contexto.Cs_campo_pkg.DAME_CAR(tabla, campo, Convert.ToString(columna1), null, null, null, null, null, null, null, null, null, null, null, null, null, null, null, null, null, null, null);
     }
 
     public static string ObtenerCampoTexto(this IContexto contexto, string tabla, string campo, object columna1, object columna2)
@@ -1119,8 +1072,7 @@ Dictionary<string, string> prompts = new Dictionary<string, string>(StringCompar
 
       tabla = tabla.ToUpper();
 
-      string resultado = contexto.Cs_campo_pkg.DAME_CAR(tabla, campo, Convert.ToString(columna1), Convert.ToString(columna2), null, null, null, null, null, null, null, null, null, null, null, null, null, null, null, null, null, null);
-      return resultado;
+      return contexto.Cs_campo_pkg.DAME_CAR(tabla, campo, Convert.ToString(columna1), Convert.ToString(columna2), null, null, null, null, null, null, null, null, null, null, null, null, null, null, null, null, null, null);
     }
 
     public static string ObtenerCampoTexto(this IContexto contexto, string tabla, string campo, object columna1, object columna2, object columna3)
@@ -1130,8 +1082,7 @@ Dictionary<string, string> prompts = new Dictionary<string, string>(StringCompar
 
       tabla = tabla.ToUpper();
 
-      string resultado = contexto.Cs_campo_pkg.DAME_CAR(tabla, campo, Convert.ToString(columna1), Convert.ToString(columna2), Convert.ToString(columna3), null, null, null, null, null, null, null, null, null, null, null, null, null, null, null, null, null);
-      return resultado;
+      return contexto.Cs_campo_pkg.DAME_CAR(tabla, campo, Convert.ToString(columna1), Convert.ToString(columna2), Convert.ToString(columna3), null, null, null, null, null, null, null, null, null, null, null, null, null, null, null, null, null);
     }
 
     public static string ObtenerCampoTexto(this IContexto contexto, string tabla, string campo, object columna1, object columna2, object columna3, object columna4)
@@ -1141,8 +1092,7 @@ Dictionary<string, string> prompts = new Dictionary<string, string>(StringCompar
 
       tabla = tabla.ToUpper();
 
-      string resultado = contexto.Cs_campo_pkg.DAME_CAR(tabla, campo, Convert.ToString(columna1), Convert.ToString(columna2), Convert.ToString(columna3), Convert.ToString(columna4), null, null, null, null, null, null, null, null, null, null, null, null, null, null, null, null);
-      return resultado;
+      return contexto.Cs_campo_pkg.DAME_CAR(tabla, campo, Convert.ToString(columna1), Convert.ToString(columna2), Convert.ToString(columna3), Convert.ToString(columna4), null, null, null, null, null, null, null, null, null, null, null, null, null, null, null, null);
     }
 
     public static string ObtenerCampoTexto(this IContexto contexto, string tabla, string campo, object columna1, object columna2, object columna3, object columna4, object columna5)
@@ -1152,8 +1102,7 @@ Dictionary<string, string> prompts = new Dictionary<string, string>(StringCompar
 
       tabla = tabla.ToUpper();
 
-      string resultado = contexto.Cs_campo_pkg.DAME_CAR(tabla, campo, Convert.ToString(columna1), Convert.ToString(columna2), Convert.ToString(columna3), Convert.ToString(columna4), Convert.ToString(columna5), null, null, null, null, null, null, null, null, null, null, null, null, null, null, null);
-      return resultado;
+      return contexto.Cs_campo_pkg.DAME_CAR(tabla, campo, Convert.ToString(columna1), Convert.ToString(columna2), Convert.ToString(columna3), Convert.ToString(columna4), Convert.ToString(columna5), null, null, null, null, null, null, null, null, null, null, null, null, null, null, null);
     }
 
     public static string ObtenerCampoTexto(this IContexto contexto, string tabla, string campo, object columna1, object columna2, object columna3, object columna4, object columna5, object columna6)
@@ -1163,8 +1112,7 @@ Dictionary<string, string> prompts = new Dictionary<string, string>(StringCompar
 
       tabla = tabla.ToUpper();
 
-      string resultado = contexto.Cs_campo_pkg.DAME_CAR(tabla, campo, Convert.ToString(columna1), Convert.ToString(columna2), Convert.ToString(columna3), Convert.ToString(columna4), Convert.ToString(columna5), Convert.ToString(columna6), null, null, null, null, null, null, null, null, null, null, null, null, null, null);
-      return resultado;
+      return contexto.Cs_campo_pkg.DAME_CAR(tabla, campo, Convert.ToString(columna1), Convert.ToString(columna2), Convert.ToString(columna3), Convert.ToString(columna4), Convert.ToString(columna5), Convert.ToString(columna6), null, null, null, null, null, null, null, null, null, null, null, null, null, null);
     }
 
     public static string ObtenerCampoTexto(this IContexto contexto, string tabla, string campo, object columna1, object columna2, object columna3, object columna4, object columna5, object columna6, object columna7)
@@ -1174,8 +1122,7 @@ Dictionary<string, string> prompts = new Dictionary<string, string>(StringCompar
 
       tabla = tabla.ToUpper();
 
-      string resultado = contexto.Cs_campo_pkg.DAME_CAR(tabla, campo, Convert.ToString(columna1), Convert.ToString(columna2), Convert.ToString(columna3), Convert.ToString(columna4), Convert.ToString(columna5), Convert.ToString(columna6), Convert.ToString(columna7), null, null, null, null, null, null, null, null, null, null, null, null, null);
-      return resultado;
+      return contexto.Cs_campo_pkg.DAME_CAR(tabla, campo, Convert.ToString(columna1), Convert.ToString(columna2), Convert.ToString(columna3), Convert.ToString(columna4), Convert.ToString(columna5), Convert.ToString(columna6), Convert.ToString(columna7), null, null, null, null, null, null, null, null, null, null, null, null, null);
     }
 
     public static string ObtenerCampoTexto(this IContexto contexto, string tabla, string campo, object columna1, object columna2, object columna3, object columna4, object columna5, object columna6, object columna7, object columna8)
@@ -1185,8 +1132,7 @@ Dictionary<string, string> prompts = new Dictionary<string, string>(StringCompar
 
       tabla = tabla.ToUpper();
 
-      string resultado = contexto.Cs_campo_pkg.DAME_CAR(tabla, campo, Convert.ToString(columna1), Convert.ToString(columna2), Convert.ToString(columna3), Convert.ToString(columna4), Convert.ToString(columna5), Convert.ToString(columna6), Convert.ToString(columna7), Convert.ToString(columna8), null, null, null, null, null, null, null, null, null, null, null, null);
-      return resultado;
+      return contexto.Cs_campo_pkg.DAME_CAR(tabla, campo, Convert.ToString(columna1), Convert.ToString(columna2), Convert.ToString(columna3), Convert.ToString(columna4), Convert.ToString(columna5), Convert.ToString(columna6), Convert.ToString(columna7), Convert.ToString(columna8), null, null, null, null, null, null, null, null, null, null, null, null);
     }
 
     public static string ObtenerCampoTexto(this IContexto contexto, string tabla, string campo, object columna1, object columna2, object columna3, object columna4, object columna5, object columna6, object columna7, object columna8, object columna9)
@@ -1196,8 +1142,7 @@ Dictionary<string, string> prompts = new Dictionary<string, string>(StringCompar
 
       tabla = tabla.ToUpper();
 
-      string resultado = contexto.Cs_campo_pkg.DAME_CAR(tabla, campo, Convert.ToString(columna1), Convert.ToString(columna2), Convert.ToString(columna3), Convert.ToString(columna4), Convert.ToString(columna5), Convert.ToString(columna6), Convert.ToString(columna7), Convert.ToString(columna8), Convert.ToString(columna9), null, null, null, null, null, null, null, null, null, null, null);
-      return resultado;
+      return contexto.Cs_campo_pkg.DAME_CAR(tabla, campo, Convert.ToString(columna1), Convert.ToString(columna2), Convert.ToString(columna3), Convert.ToString(columna4), Convert.ToString(columna5), Convert.ToString(columna6), Convert.ToString(columna7), Convert.ToString(columna8), Convert.ToString(columna9), null, null, null, null, null, null, null, null, null, null, null);
     }
 
     public static string ObtenerCampoTexto(this IContexto contexto, string tabla, string campo, object columna1, object columna2, object columna3, object columna4, object columna5, object columna6, object columna7, object columna8, object columna9, object columna10)
@@ -1207,8 +1152,7 @@ Dictionary<string, string> prompts = new Dictionary<string, string>(StringCompar
 
       tabla = tabla.ToUpper();
 
-      string resultado = contexto.Cs_campo_pkg.DAME_CAR(tabla, campo, Convert.ToString(columna1), Convert.ToString(columna2), Convert.ToString(columna3), Convert.ToString(columna4), Convert.ToString(columna5), Convert.ToString(columna6), Convert.ToString(columna7), Convert.ToString(columna8), Convert.ToString(columna9), Convert.ToString(columna10), null, null, null, null, null, null, null, null, null, null);
-      return resultado;
+      return contexto.Cs_campo_pkg.DAME_CAR(tabla, campo, Convert.ToString(columna1), Convert.ToString(columna2), Convert.ToString(columna3), Convert.ToString(columna4), Convert.ToString(columna5), Convert.ToString(columna6), Convert.ToString(columna7), Convert.ToString(columna8), Convert.ToString(columna9), Convert.ToString(columna10), null, null, null, null, null, null, null, null, null, null);
     }
 
     public static string ObtenerCampoTexto(this IContexto contexto, string tabla, string campo, object columna1, object columna2, object columna3, object columna4, object columna5, object columna6, object columna7, object columna8, object columna9, object columna10, object columna11)
@@ -1218,8 +1162,7 @@ Dictionary<string, string> prompts = new Dictionary<string, string>(StringCompar
 
       tabla = tabla.ToUpper();
 
-      string resultado = contexto.Cs_campo_pkg.DAME_CAR(tabla, campo, Convert.ToString(columna1), Convert.ToString(columna2), Convert.ToString(columna3), Convert.ToString(columna4), Convert.ToString(columna5), Convert.ToString(columna6), Convert.ToString(columna7), Convert.ToString(columna8), Convert.ToString(columna9), Convert.ToString(columna10), Convert.ToString(columna11), null, null, null, null, null, null, null, null, null);
-      return resultado;
+      return contexto.Cs_campo_pkg.DAME_CAR(tabla, campo, Convert.ToString(columna1), Convert.ToString(columna2), Convert.ToString(columna3), Convert.ToString(columna4), Convert.ToString(columna5), Convert.ToString(columna6), Convert.ToString(columna7), Convert.ToString(columna8), Convert.ToString(columna9), Convert.ToString(columna10), Convert.ToString(columna11), null, null, null, null, null, null, null, null, null);
     }
 
     public static string ObtenerCampoTexto(this IContexto contexto, string tabla, string campo, object columna1, object columna2, object columna3, object columna4, object columna5, object columna6, object columna7, object columna8, object columna9, object columna10, object columna11, object columna12)
@@ -1229,8 +1172,7 @@ Dictionary<string, string> prompts = new Dictionary<string, string>(StringCompar
 
       tabla = tabla.ToUpper();
 
-      string resultado = contexto.Cs_campo_pkg.DAME_CAR(tabla, campo, Convert.ToString(columna1), Convert.ToString(columna2), Convert.ToString(columna3), Convert.ToString(columna4), Convert.ToString(columna5), Convert.ToString(columna6), Convert.ToString(columna7), Convert.ToString(columna8), Convert.ToString(columna9), Convert.ToString(columna10), Convert.ToString(columna11), Convert.ToString(columna12), null, null, null, null, null, null, null, null);
-      return resultado;
+      return contexto.Cs_campo_pkg.DAME_CAR(tabla, campo, Convert.ToString(columna1), Convert.ToString(columna2), Convert.ToString(columna3), Convert.ToString(columna4), Convert.ToString(columna5), Convert.ToString(columna6), Convert.ToString(columna7), Convert.ToString(columna8), Convert.ToString(columna9), Convert.ToString(columna10), Convert.ToString(columna11), Convert.ToString(columna12), null, null, null, null, null, null, null, null);
     }
 
     public static string ObtenerCampoTexto(this IContexto contexto, string tabla, string campo, object columna1, object columna2, object columna3, object columna4, object columna5, object columna6, object columna7, object columna8, object columna9, object columna10, object columna11, object columna12, object columna13)
@@ -1240,8 +1182,7 @@ Dictionary<string, string> prompts = new Dictionary<string, string>(StringCompar
 
       tabla = tabla.ToUpper();
 
-      string resultado = contexto.Cs_campo_pkg.DAME_CAR(tabla, campo, Convert.ToString(columna1), Convert.ToString(columna2), Convert.ToString(columna3), Convert.ToString(columna4), Convert.ToString(columna5), Convert.ToString(columna6), Convert.ToString(columna7), Convert.ToString(columna8), Convert.ToString(columna9), Convert.ToString(columna10), Convert.ToString(columna11), Convert.ToString(columna12), Convert.ToString(columna13), null, null, null, null, null, null, null);
-      return resultado;
+      return contexto.Cs_campo_pkg.DAME_CAR(tabla, campo, Convert.ToString(columna1), Convert.ToString(columna2), Convert.ToString(columna3), Convert.ToString(columna4), Convert.ToString(columna5), Convert.ToString(columna6), Convert.ToString(columna7), Convert.ToString(columna8), Convert.ToString(columna9), Convert.ToString(columna10), Convert.ToString(columna11), Convert.ToString(columna12), Convert.ToString(columna13), null, null, null, null, null, null, null);
     }
 
     public static string ObtenerCampoTexto(this IContexto contexto, string tabla, string campo, object columna1, object columna2, object columna3, object columna4, object columna5, object columna6, object columna7, object columna8, object columna9, object columna10, object columna11, object columna12, object columna13, object columna14)
@@ -1251,8 +1192,7 @@ Dictionary<string, string> prompts = new Dictionary<string, string>(StringCompar
 
       tabla = tabla.ToUpper();
 
-      string resultado = contexto.Cs_campo_pkg.DAME_CAR(tabla, campo, Convert.ToString(columna1), Convert.ToString(columna2), Convert.ToString(columna3), Convert.ToString(columna4), Convert.ToString(columna5), Convert.ToString(columna6), Convert.ToString(columna7), Convert.ToString(columna8), Convert.ToString(columna9), Convert.ToString(columna10), Convert.ToString(columna11), Convert.ToString(columna12), Convert.ToString(columna13), Convert.ToString(columna14), null, null, null, null, null, null);
-      return resultado;
+      return contexto.Cs_campo_pkg.DAME_CAR(tabla, campo, Convert.ToString(columna1), Convert.ToString(columna2), Convert.ToString(columna3), Convert.ToString(columna4), Convert.ToString(columna5), Convert.ToString(columna6), Convert.ToString(columna7), Convert.ToString(columna8), Convert.ToString(columna9), Convert.ToString(columna10), Convert.ToString(columna11), Convert.ToString(columna12), Convert.ToString(columna13), Convert.ToString(columna14), null, null, null, null, null, null);
     }
 
     public static string ObtenerCampoTexto(this IContexto contexto, string tabla, string campo, object columna1, object columna2, object columna3, object columna4, object columna5, object columna6, object columna7, object columna8, object columna9, object columna10, object columna11, object columna12, object columna13, object columna14, object columna15)
@@ -1262,8 +1202,7 @@ Dictionary<string, string> prompts = new Dictionary<string, string>(StringCompar
 
       tabla = tabla.ToUpper();
 
-      string resultado = contexto.Cs_campo_pkg.DAME_CAR(tabla, campo, Convert.ToString(columna1), Convert.ToString(columna2), Convert.ToString(columna3), Convert.ToString(columna4), Convert.ToString(columna5), Convert.ToString(columna6), Convert.ToString(columna7), Convert.ToString(columna8), Convert.ToString(columna9), Convert.ToString(columna10), Convert.ToString(columna11), Convert.ToString(columna12), Convert.ToString(columna13), Convert.ToString(columna14), Convert.ToString(columna15), null, null, null, null, null);
-      return resultado;
+      return contexto.Cs_campo_pkg.DAME_CAR(tabla, campo, Convert.ToString(columna1), Convert.ToString(columna2), Convert.ToString(columna3), Convert.ToString(columna4), Convert.ToString(columna5), Convert.ToString(columna6), Convert.ToString(columna7), Convert.ToString(columna8), Convert.ToString(columna9), Convert.ToString(columna10), Convert.ToString(columna11), Convert.ToString(columna12), Convert.ToString(columna13), Convert.ToString(columna14), Convert.ToString(columna15), null, null, null, null, null);
     }
 
     public static string ObtenerCampoTexto(this IContexto contexto, string tabla, string campo, object columna1, object columna2, object columna3, object columna4, object columna5, object columna6, object columna7, object columna8, object columna9, object columna10, object columna11, object columna12, object columna13, object columna14, object columna15, object columna16)
@@ -1273,8 +1212,7 @@ Dictionary<string, string> prompts = new Dictionary<string, string>(StringCompar
 
       tabla = tabla.ToUpper();
 
-      string resultado = contexto.Cs_campo_pkg.DAME_CAR(tabla, campo, Convert.ToString(columna1), Convert.ToString(columna2), Convert.ToString(columna3), Convert.ToString(columna4), Convert.ToString(columna5), Convert.ToString(columna6), Convert.ToString(columna7), Convert.ToString(columna8), Convert.ToString(columna9), Convert.ToString(columna10), Convert.ToString(columna11), Convert.ToString(columna12), Convert.ToString(columna13), Convert.ToString(columna14), Convert.ToString(columna15), Convert.ToString(columna16), null, null, null, null);
-      return resultado;
+      return contexto.Cs_campo_pkg.DAME_CAR(tabla, campo, Convert.ToString(columna1), Convert.ToString(columna2), Convert.ToString(columna3), Convert.ToString(columna4), Convert.ToString(columna5), Convert.ToString(columna6), Convert.ToString(columna7), Convert.ToString(columna8), Convert.ToString(columna9), Convert.ToString(columna10), Convert.ToString(columna11), Convert.ToString(columna12), Convert.ToString(columna13), Convert.ToString(columna14), Convert.ToString(columna15), Convert.ToString(columna16), null, null, null, null);
     }
 
     public static string ObtenerCampoTexto(this IContexto contexto, string tabla, string campo, object columna1, object columna2, object columna3, object columna4, object columna5, object columna6, object columna7, object columna8, object columna9, object columna10, object columna11, object columna12, object columna13, object columna14, object columna15, object columna16, object columna17)
@@ -1284,8 +1222,7 @@ Dictionary<string, string> prompts = new Dictionary<string, string>(StringCompar
 
       tabla = tabla.ToUpper();
 
-      string resultado = contexto.Cs_campo_pkg.DAME_CAR(tabla, campo, Convert.ToString(columna1), Convert.ToString(columna2), Convert.ToString(columna3), Convert.ToString(columna4), Convert.ToString(columna5), Convert.ToString(columna6), Convert.ToString(columna7), Convert.ToString(columna8), Convert.ToString(columna9), Convert.ToString(columna10), Convert.ToString(columna11), Convert.ToString(columna12), Convert.ToString(columna13), Convert.ToString(columna14), Convert.ToString(columna15), Convert.ToString(columna16), Convert.ToString(columna17), null, null, null);
-      return resultado;
+      return contexto.Cs_campo_pkg.DAME_CAR(tabla, campo, Convert.ToString(columna1), Convert.ToString(columna2), Convert.ToString(columna3), Convert.ToString(columna4), Convert.ToString(columna5), Convert.ToString(columna6), Convert.ToString(columna7), Convert.ToString(columna8), Convert.ToString(columna9), Convert.ToString(columna10), Convert.ToString(columna11), Convert.ToString(columna12), Convert.ToString(columna13), Convert.ToString(columna14), Convert.ToString(columna15), Convert.ToString(columna16), Convert.ToString(columna17), null, null, null);
     }
 
     public static string ObtenerCampoTexto(this IContexto contexto, string tabla, string campo, object columna1, object columna2, object columna3, object columna4, object columna5, object columna6, object columna7, object columna8, object columna9, object columna10, object columna11, object columna12, object columna13, object columna14, object columna15, object columna16, object columna17, object columna18)
@@ -1295,8 +1232,7 @@ Dictionary<string, string> prompts = new Dictionary<string, string>(StringCompar
 
       tabla = tabla.ToUpper();
 
-      string resultado = contexto.Cs_campo_pkg.DAME_CAR(tabla, campo, Convert.ToString(columna1), Convert.ToString(columna2), Convert.ToString(columna3), Convert.ToString(columna4), Convert.ToString(columna5), Convert.ToString(columna6), Convert.ToString(columna7), Convert.ToString(columna8), Convert.ToString(columna9), Convert.ToString(columna10), Convert.ToString(columna11), Convert.ToString(columna12), Convert.ToString(columna13), Convert.ToString(columna14), Convert.ToString(columna15), Convert.ToString(columna16), Convert.ToString(columna17), Convert.ToString(columna18), null, null);
-      return resultado;
+      return contexto.Cs_campo_pkg.DAME_CAR(tabla, campo, Convert.ToString(columna1), Convert.ToString(columna2), Convert.ToString(columna3), Convert.ToString(columna4), Convert.ToString(columna5), Convert.ToString(columna6), Convert.ToString(columna7), Convert.ToString(columna8), Convert.ToString(columna9), Convert.ToString(columna10), Convert.ToString(columna11), Convert.ToString(columna12), Convert.ToString(columna13), Convert.ToString(columna14), Convert.ToString(columna15), Convert.ToString(columna16), Convert.ToString(columna17), Convert.ToString(columna18), null, null);
     }
 
     public static string ObtenerCampoTexto(this IContexto contexto, string tabla, string campo, object columna1, object columna2, object columna3, object columna4, object columna5, object columna6, object columna7, object columna8, object columna9, object columna10, object columna11, object columna12, object columna13, object columna14, object columna15, object columna16, object columna17, object columna18, object columna19)
@@ -1306,8 +1242,7 @@ Dictionary<string, string> prompts = new Dictionary<string, string>(StringCompar
 
       tabla = tabla.ToUpper();
 
-      string resultado = contexto.Cs_campo_pkg.DAME_CAR(tabla, campo, Convert.ToString(columna1), Convert.ToString(columna2), Convert.ToString(columna3), Convert.ToString(columna4), Convert.ToString(columna5), Convert.ToString(columna6), Convert.ToString(columna7), Convert.ToString(columna8), Convert.ToString(columna9), Convert.ToString(columna10), Convert.ToString(columna11), Convert.ToString(columna12), Convert.ToString(columna13), Convert.ToString(columna14), Convert.ToString(columna15), Convert.ToString(columna16), Convert.ToString(columna17), Convert.ToString(columna18), Convert.ToString(columna19), null);
-      return resultado;
+      return contexto.Cs_campo_pkg.DAME_CAR(tabla, campo, Convert.ToString(columna1), Convert.ToString(columna2), Convert.ToString(columna3), Convert.ToString(columna4), Convert.ToString(columna5), Convert.ToString(columna6), Convert.ToString(columna7), Convert.ToString(columna8), Convert.ToString(columna9), Convert.ToString(columna10), Convert.ToString(columna11), Convert.ToString(columna12), Convert.ToString(columna13), Convert.ToString(columna14), Convert.ToString(columna15), Convert.ToString(columna16), Convert.ToString(columna17), Convert.ToString(columna18), Convert.ToString(columna19), null);
     }
 
     public static string ObtenerCampoTexto(this IContexto contexto, string tabla, string campo, object columna1, object columna2, object columna3, object columna4, object columna5, object columna6, object columna7, object columna8, object columna9, object columna10, object columna11, object columna12, object columna13, object columna14, object columna15, object columna16, object columna17, object columna18, object columna19, object columna20)
@@ -1317,8 +1252,7 @@ Dictionary<string, string> prompts = new Dictionary<string, string>(StringCompar
 
       tabla = tabla.ToUpper();
 
-      string resultado = contexto.Cs_campo_pkg.DAME_CAR(tabla, campo, Convert.ToString(columna1), Convert.ToString(columna2), Convert.ToString(columna3), Convert.ToString(columna4), Convert.ToString(columna5), Convert.ToString(columna6), Convert.ToString(columna7), Convert.ToString(columna8), Convert.ToString(columna9), Convert.ToString(columna10), Convert.ToString(columna11), Convert.ToString(columna12), Convert.ToString(columna13), Convert.ToString(columna14), Convert.ToString(columna15), Convert.ToString(columna16), Convert.ToString(columna17), Convert.ToString(columna18), Convert.ToString(columna19), Convert.ToString(columna20));
-      return resultado;
+      return contexto.Cs_campo_pkg.DAME_CAR(tabla, campo, Convert.ToString(columna1), Convert.ToString(columna2), Convert.ToString(columna3), Convert.ToString(columna4), Convert.ToString(columna5), Convert.ToString(columna6), Convert.ToString(columna7), Convert.ToString(columna8), Convert.ToString(columna9), Convert.ToString(columna10), Convert.ToString(columna11), Convert.ToString(columna12), Convert.ToString(columna13), Convert.ToString(columna14), Convert.ToString(columna15), Convert.ToString(columna16), Convert.ToString(columna17), Convert.ToString(columna18), Convert.ToString(columna19), Convert.ToString(columna20));
     }
 
     /// <summary>
@@ -1332,8 +1266,7 @@ Dictionary<string, string> prompts = new Dictionary<string, string>(StringCompar
 
       tabla = tabla.ToUpper();
 
-      DateTime? resultado = contexto.Cs_campo_pkg.DAME_FEC(tabla, campo, null, null, null, null, null, null, null, null, null, null, null, null, null, null, null, null, null, null, null, null);
-      return resultado;
+      return contexto.Cs_campo_pkg.DAME_FEC(tabla, campo, null, null, null, null, null, null, null, null, null, null, null, null, null, null, null, null, null, null, null, null);
     }
 
     public static DateTime? ObtenerCampoFecha(this IContexto contexto, string tabla, string campo, object columna1)
@@ -1343,8 +1276,7 @@ Dictionary<string, string> prompts = new Dictionary<string, string>(StringCompar
 
       tabla = tabla.ToUpper();
 
-      DateTime? resultado = contexto.Cs_campo_pkg.DAME_FEC(tabla, campo, Convert.ToString(columna1), null, null, null, null, null, null, null, null, null, null, null, null, null, null, null, null, null, null, null);
-      return resultado;
+      return contexto.Cs_campo_pkg.DAME_FEC(tabla, campo, Convert.ToString(columna1), null, null, null, null, null, null, null, null, null, null, null, null, null, null, null, null, null, null, null);
     }
 
     public static DateTime? ObtenerCampoFecha(this IContexto contexto, string tabla, string campo, object columna1, object columna2)
@@ -1354,8 +1286,7 @@ Dictionary<string, string> prompts = new Dictionary<string, string>(StringCompar
 
       tabla = tabla.ToUpper();
 
-      DateTime? resultado = contexto.Cs_campo_pkg.DAME_FEC(tabla, campo, Convert.ToString(columna1), Convert.ToString(columna2), null, null, null, null, null, null, null, null, null, null, null, null, null, null, null, null, null, null);
-      return resultado;
+      return contexto.Cs_campo_pkg.DAME_FEC(tabla, campo, Convert.ToString(columna1), Convert.ToString(columna2), null, null, null, null, null, null, null, null, null, null, null, null, null, null, null, null, null, null);
     }
 
     public static DateTime? ObtenerCampoFecha(this IContexto contexto, string tabla, string campo, object columna1, object columna2, object columna3)
@@ -1365,8 +1296,7 @@ Dictionary<string, string> prompts = new Dictionary<string, string>(StringCompar
 
       tabla = tabla.ToUpper();
 
-      DateTime? resultado = contexto.Cs_campo_pkg.DAME_FEC(tabla, campo, Convert.ToString(columna1), Convert.ToString(columna2), Convert.ToString(columna3), null, null, null, null, null, null, null, null, null, null, null, null, null, null, null, null, null);
-      return resultado;
+      return contexto.Cs_campo_pkg.DAME_FEC(tabla, campo, Convert.ToString(columna1), Convert.ToString(columna2), Convert.ToString(columna3), null, null, null, null, null, null, null, null, null, null, null, null, null, null, null, null, null);
     }
 
     public static DateTime? ObtenerCampoFecha(this IContexto contexto, string tabla, string campo, object columna1, object columna2, object columna3, object columna4)
@@ -1376,8 +1306,7 @@ Dictionary<string, string> prompts = new Dictionary<string, string>(StringCompar
 
       tabla = tabla.ToUpper();
 
-      DateTime? resultado = contexto.Cs_campo_pkg.DAME_FEC(tabla, campo, Convert.ToString(columna1), Convert.ToString(columna2), Convert.ToString(columna3), Convert.ToString(columna4), null, null, null, null, null, null, null, null, null, null, null, null, null, null, null, null);
-      return resultado;
+      return contexto.Cs_campo_pkg.DAME_FEC(tabla, campo, Convert.ToString(columna1), Convert.ToString(columna2), Convert.ToString(columna3), Convert.ToString(columna4), null, null, null, null, null, null, null, null, null, null, null, null, null, null, null, null);
     }
 
     public static DateTime? ObtenerCampoFecha(this IContexto contexto, string tabla, string campo, object columna1, object columna2, object columna3, object columna4, object columna5)
@@ -1387,8 +1316,7 @@ Dictionary<string, string> prompts = new Dictionary<string, string>(StringCompar
 
       tabla = tabla.ToUpper();
 
-      DateTime? resultado = contexto.Cs_campo_pkg.DAME_FEC(tabla, campo, Convert.ToString(columna1), Convert.ToString(columna2), Convert.ToString(columna3), Convert.ToString(columna4), Convert.ToString(columna5), null, null, null, null, null, null, null, null, null, null, null, null, null, null, null);
-      return resultado;
+      return contexto.Cs_campo_pkg.DAME_FEC(tabla, campo, Convert.ToString(columna1), Convert.ToString(columna2), Convert.ToString(columna3), Convert.ToString(columna4), Convert.ToString(columna5), null, null, null, null, null, null, null, null, null, null, null, null, null, null, null);
     }
 
     public static DateTime? ObtenerCampoFecha(this IContexto contexto, string tabla, string campo, object columna1, object columna2, object columna3, object columna4, object columna5, object columna6)
@@ -1398,8 +1326,7 @@ Dictionary<string, string> prompts = new Dictionary<string, string>(StringCompar
 
       tabla = tabla.ToUpper();
 
-      DateTime? resultado = contexto.Cs_campo_pkg.DAME_FEC(tabla, campo, Convert.ToString(columna1), Convert.ToString(columna2), Convert.ToString(columna3), Convert.ToString(columna4), Convert.ToString(columna5), Convert.ToString(columna6), null, null, null, null, null, null, null, null, null, null, null, null, null, null);
-      return resultado;
+      return contexto.Cs_campo_pkg.DAME_FEC(tabla, campo, Convert.ToString(columna1), Convert.ToString(columna2), Convert.ToString(columna3), Convert.ToString(columna4), Convert.ToString(columna5), Convert.ToString(columna6), null, null, null, null, null, null, null, null, null, null, null, null, null, null);
     }
 
     public static DateTime? ObtenerCampoFecha(this IContexto contexto, string tabla, string campo, object columna1, object columna2, object columna3, object columna4, object columna5, object columna6, object columna7)
@@ -1409,8 +1336,7 @@ Dictionary<string, string> prompts = new Dictionary<string, string>(StringCompar
 
       tabla = tabla.ToUpper();
 
-      DateTime? resultado = contexto.Cs_campo_pkg.DAME_FEC(tabla, campo, Convert.ToString(columna1), Convert.ToString(columna2), Convert.ToString(columna3), Convert.ToString(columna4), Convert.ToString(columna5), Convert.ToString(columna6), Convert.ToString(columna7), null, null, null, null, null, null, null, null, null, null, null, null, null);
-      return resultado;
+      return contexto.Cs_campo_pkg.DAME_FEC(tabla, campo, Convert.ToString(columna1), Convert.ToString(columna2), Convert.ToString(columna3), Convert.ToString(columna4), Convert.ToString(columna5), Convert.ToString(columna6), Convert.ToString(columna7), null, null, null, null, null, null, null, null, null, null, null, null, null);
     }
 
     public static DateTime? ObtenerCampoFecha(this IContexto contexto, string tabla, string campo, object columna1, object columna2, object columna3, object columna4, object columna5, object columna6, object columna7, object columna8)
@@ -1420,8 +1346,7 @@ Dictionary<string, string> prompts = new Dictionary<string, string>(StringCompar
 
       tabla = tabla.ToUpper();
 
-      DateTime? resultado = contexto.Cs_campo_pkg.DAME_FEC(tabla, campo, Convert.ToString(columna1), Convert.ToString(columna2), Convert.ToString(columna3), Convert.ToString(columna4), Convert.ToString(columna5), Convert.ToString(columna6), Convert.ToString(columna7), Convert.ToString(columna8), null, null, null, null, null, null, null, null, null, null, null, null);
-      return resultado;
+      return contexto.Cs_campo_pkg.DAME_FEC(tabla, campo, Convert.ToString(columna1), Convert.ToString(columna2), Convert.ToString(columna3), Convert.ToString(columna4), Convert.ToString(columna5), Convert.ToString(columna6), Convert.ToString(columna7), Convert.ToString(columna8), null, null, null, null, null, null, null, null, null, null, null, null);
     }
 
     public static DateTime? ObtenerCampoFecha(this IContexto contexto, string tabla, string campo, object columna1, object columna2, object columna3, object columna4, object columna5, object columna6, object columna7, object columna8, object columna9)
@@ -1431,8 +1356,7 @@ Dictionary<string, string> prompts = new Dictionary<string, string>(StringCompar
 
       tabla = tabla.ToUpper();
 
-      DateTime? resultado = contexto.Cs_campo_pkg.DAME_FEC(tabla, campo, Convert.ToString(columna1), Convert.ToString(columna2), Convert.ToString(columna3), Convert.ToString(columna4), Convert.ToString(columna5), Convert.ToString(columna6), Convert.ToString(columna7), Convert.ToString(columna8), Convert.ToString(columna9), null, null, null, null, null, null, null, null, null, null, null);
-      return resultado;
+      return contexto.Cs_campo_pkg.DAME_FEC(tabla, campo, Convert.ToString(columna1), Convert.ToString(columna2), Convert.ToString(columna3), Convert.ToString(columna4), Convert.ToString(columna5), Convert.ToString(columna6), Convert.ToString(columna7), Convert.ToString(columna8), Convert.ToString(columna9), null, null, null, null, null, null, null, null, null, null, null);
     }
 
     public static DateTime? ObtenerCampoFecha(this IContexto contexto, string tabla, string campo, object columna1, object columna2, object columna3, object columna4, object columna5, object columna6, object columna7, object columna8, object columna9, object columna10)
@@ -1442,8 +1366,7 @@ Dictionary<string, string> prompts = new Dictionary<string, string>(StringCompar
 
       tabla = tabla.ToUpper();
 
-      DateTime? resultado = contexto.Cs_campo_pkg.DAME_FEC(tabla, campo, Convert.ToString(columna1), Convert.ToString(columna2), Convert.ToString(columna3), Convert.ToString(columna4), Convert.ToString(columna5), Convert.ToString(columna6), Convert.ToString(columna7), Convert.ToString(columna8), Convert.ToString(columna9), Convert.ToString(columna10), null, null, null, null, null, null, null, null, null, null);
-      return resultado;
+      return contexto.Cs_campo_pkg.DAME_FEC(tabla, campo, Convert.ToString(columna1), Convert.ToString(columna2), Convert.ToString(columna3), Convert.ToString(columna4), Convert.ToString(columna5), Convert.ToString(columna6), Convert.ToString(columna7), Convert.ToString(columna8), Convert.ToString(columna9), Convert.ToString(columna10), null, null, null, null, null, null, null, null, null, null);
     }
 
     public static DateTime? ObtenerCampoFecha(this IContexto contexto, string tabla, string campo, object columna1, object columna2, object columna3, object columna4, object columna5, object columna6, object columna7, object columna8, object columna9, object columna10, object columna11)
@@ -1453,8 +1376,7 @@ Dictionary<string, string> prompts = new Dictionary<string, string>(StringCompar
 
       tabla = tabla.ToUpper();
 
-      DateTime? resultado = contexto.Cs_campo_pkg.DAME_FEC(tabla, campo, Convert.ToString(columna1), Convert.ToString(columna2), Convert.ToString(columna3), Convert.ToString(columna4), Convert.ToString(columna5), Convert.ToString(columna6), Convert.ToString(columna7), Convert.ToString(columna8), Convert.ToString(columna9), Convert.ToString(columna10), Convert.ToString(columna11), null, null, null, null, null, null, null, null, null);
-      return resultado;
+      return contexto.Cs_campo_pkg.DAME_FEC(tabla, campo, Convert.ToString(columna1), Convert.ToString(columna2), Convert.ToString(columna3), Convert.ToString(columna4), Convert.ToString(columna5), Convert.ToString(columna6), Convert.ToString(columna7), Convert.ToString(columna8), Convert.ToString(columna9), Convert.ToString(columna10), Convert.ToString(columna11), null, null, null, null, null, null, null, null, null);
     }
 
     public static DateTime? ObtenerCampoFecha(this IContexto contexto, string tabla, string campo, object columna1, object columna2, object columna3, object columna4, object columna5, object columna6, object columna7, object columna8, object columna9, object columna10, object columna11, object columna12)
@@ -1464,8 +1386,7 @@ Dictionary<string, string> prompts = new Dictionary<string, string>(StringCompar
 
       tabla = tabla.ToUpper();
 
-      DateTime? resultado = contexto.Cs_campo_pkg.DAME_FEC(tabla, campo, Convert.ToString(columna1), Convert.ToString(columna2), Convert.ToString(columna3), Convert.ToString(columna4), Convert.ToString(columna5), Convert.ToString(columna6), Convert.ToString(columna7), Convert.ToString(columna8), Convert.ToString(columna9), Convert.ToString(columna10), Convert.ToString(columna11), Convert.ToString(columna12), null, null, null, null, null, null, null, null);
-      return resultado;
+      return contexto.Cs_campo_pkg.DAME_FEC(tabla, campo, Convert.ToString(columna1), Convert.ToString(columna2), Convert.ToString(columna3), Convert.ToString(columna4), Convert.ToString(columna5), Convert.ToString(columna6), Convert.ToString(columna7), Convert.ToString(columna8), Convert.ToString(columna9), Convert.ToString(columna10), Convert.ToString(columna11), Convert.ToString(columna12), null, null, null, null, null, null, null, null);
     }
 
     public static DateTime? ObtenerCampoFecha(this IContexto contexto, string tabla, string campo, object columna1, object columna2, object columna3, object columna4, object columna5, object columna6, object columna7, object columna8, object columna9, object columna10, object columna11, object columna12, object columna13)
@@ -1475,8 +1396,7 @@ Dictionary<string, string> prompts = new Dictionary<string, string>(StringCompar
 
       tabla = tabla.ToUpper();
 
-      DateTime? resultado = contexto.Cs_campo_pkg.DAME_FEC(tabla, campo, Convert.ToString(columna1), Convert.ToString(columna2), Convert.ToString(columna3), Convert.ToString(columna4), Convert.ToString(columna5), Convert.ToString(columna6), Convert.ToString(columna7), Convert.ToString(columna8), Convert.ToString(columna9), Convert.ToString(columna10), Convert.ToString(columna11), Convert.ToString(columna12), Convert.ToString(columna13), null, null, null, null, null, null, null);
-      return resultado;
+      return contexto.Cs_campo_pkg.DAME_FEC(tabla, campo, Convert.ToString(columna1), Convert.ToString(columna2), Convert.ToString(columna3), Convert.ToString(columna4), Convert.ToString(columna5), Convert.ToString(columna6), Convert.ToString(columna7), Convert.ToString(columna8), Convert.ToString(columna9), Convert.ToString(columna10), Convert.ToString(columna11), Convert.ToString(columna12), Convert.ToString(columna13), null, null, null, null, null, null, null);
     }
 
     public static DateTime? ObtenerCampoFecha(this IContexto contexto, string tabla, string campo, object columna1, object columna2, object columna3, object columna4, object columna5, object columna6, object columna7, object columna8, object columna9, object columna10, object columna11, object columna12, object columna13, object columna14)
@@ -1486,8 +1406,7 @@ Dictionary<string, string> prompts = new Dictionary<string, string>(StringCompar
 
       tabla = tabla.ToUpper();
 
-      DateTime? resultado = contexto.Cs_campo_pkg.DAME_FEC(tabla, campo, Convert.ToString(columna1), Convert.ToString(columna2), Convert.ToString(columna3), Convert.ToString(columna4), Convert.ToString(columna5), Convert.ToString(columna6), Convert.ToString(columna7), Convert.ToString(columna8), Convert.ToString(columna9), Convert.ToString(columna10), Convert.ToString(columna11), Convert.ToString(columna12), Convert.ToString(columna13), Convert.ToString(columna14), null, null, null, null, null, null);
-      return resultado;
+      return contexto.Cs_campo_pkg.DAME_FEC(tabla, campo, Convert.ToString(columna1), Convert.ToString(columna2), Convert.ToString(columna3), Convert.ToString(columna4), Convert.ToString(columna5), Convert.ToString(columna6), Convert.ToString(columna7), Convert.ToString(columna8), Convert.ToString(columna9), Convert.ToString(columna10), Convert.ToString(columna11), Convert.ToString(columna12), Convert.ToString(columna13), Convert.ToString(columna14), null, null, null, null, null, null);
     }
 
     public static DateTime? ObtenerCampoFecha(this IContexto contexto, string tabla, string campo, object columna1, object columna2, object columna3, object columna4, object columna5, object columna6, object columna7, object columna8, object columna9, object columna10, object columna11, object columna12, object columna13, object columna14, object columna15)
@@ -1497,8 +1416,7 @@ Dictionary<string, string> prompts = new Dictionary<string, string>(StringCompar
 
       tabla = tabla.ToUpper();
 
-      DateTime? resultado = contexto.Cs_campo_pkg.DAME_FEC(tabla, campo, Convert.ToString(columna1), Convert.ToString(columna2), Convert.ToString(columna3), Convert.ToString(columna4), Convert.ToString(columna5), Convert.ToString(columna6), Convert.ToString(columna7), Convert.ToString(columna8), Convert.ToString(columna9), Convert.ToString(columna10), Convert.ToString(columna11), Convert.ToString(columna12), Convert.ToString(columna13), Convert.ToString(columna14), Convert.ToString(columna15), null, null, null, null, null);
-      return resultado;
+      return contexto.Cs_campo_pkg.DAME_FEC(tabla, campo, Convert.ToString(columna1), Convert.ToString(columna2), Convert.ToString(columna3), Convert.ToString(columna4), Convert.ToString(columna5), Convert.ToString(columna6), Convert.ToString(columna7), Convert.ToString(columna8), Convert.ToString(columna9), Convert.ToString(columna10), Convert.ToString(columna11), Convert.ToString(columna12), Convert.ToString(columna13), Convert.ToString(columna14), Convert.ToString(columna15), null, null, null, null, null);
     }
 
     public static DateTime? ObtenerCampoFecha(this IContexto contexto, string tabla, string campo, object columna1, object columna2, object columna3, object columna4, object columna5, object columna6, object columna7, object columna8, object columna9, object columna10, object columna11, object columna12, object columna13, object columna14, object columna15, object columna16)
@@ -1508,8 +1426,7 @@ Dictionary<string, string> prompts = new Dictionary<string, string>(StringCompar
 
       tabla = tabla.ToUpper();
 
-      DateTime? resultado = contexto.Cs_campo_pkg.DAME_FEC(tabla, campo, Convert.ToString(columna1), Convert.ToString(columna2), Convert.ToString(columna3), Convert.ToString(columna4), Convert.ToString(columna5), Convert.ToString(columna6), Convert.ToString(columna7), Convert.ToString(columna8), Convert.ToString(columna9), Convert.ToString(columna10), Convert.ToString(columna11), Convert.ToString(columna12), Convert.ToString(columna13), Convert.ToString(columna14), Convert.ToString(columna15), Convert.ToString(columna16), null, null, null, null);
-      return resultado;
+      return contexto.Cs_campo_pkg.DAME_FEC(tabla, campo, Convert.ToString(columna1), Convert.ToString(columna2), Convert.ToString(columna3), Convert.ToString(columna4), Convert.ToString(columna5), Convert.ToString(columna6), Convert.ToString(columna7), Convert.ToString(columna8), Convert.ToString(columna9), Convert.ToString(columna10), Convert.ToString(columna11), Convert.ToString(columna12), Convert.ToString(columna13), Convert.ToString(columna14), Convert.ToString(columna15), Convert.ToString(columna16), null, null, null, null);
     }
 
     public static DateTime? ObtenerCampoFecha(this IContexto contexto, string tabla, string campo, object columna1, object columna2, object columna3, object columna4, object columna5, object columna6, object columna7, object columna8, object columna9, object columna10, object columna11, object columna12, object columna13, object columna14, object columna15, object columna16, object columna17)
@@ -1519,8 +1436,7 @@ Dictionary<string, string> prompts = new Dictionary<string, string>(StringCompar
 
       tabla = tabla.ToUpper();
 
-      DateTime? resultado = contexto.Cs_campo_pkg.DAME_FEC(tabla, campo, Convert.ToString(columna1), Convert.ToString(columna2), Convert.ToString(columna3), Convert.ToString(columna4), Convert.ToString(columna5), Convert.ToString(columna6), Convert.ToString(columna7), Convert.ToString(columna8), Convert.ToString(columna9), Convert.ToString(columna10), Convert.ToString(columna11), Convert.ToString(columna12), Convert.ToString(columna13), Convert.ToString(columna14), Convert.ToString(columna15), Convert.ToString(columna16), Convert.ToString(columna17), null, null, null);
-      return resultado;
+      return contexto.Cs_campo_pkg.DAME_FEC(tabla, campo, Convert.ToString(columna1), Convert.ToString(columna2), Convert.ToString(columna3), Convert.ToString(columna4), Convert.ToString(columna5), Convert.ToString(columna6), Convert.ToString(columna7), Convert.ToString(columna8), Convert.ToString(columna9), Convert.ToString(columna10), Convert.ToString(columna11), Convert.ToString(columna12), Convert.ToString(columna13), Convert.ToString(columna14), Convert.ToString(columna15), Convert.ToString(columna16), Convert.ToString(columna17), null, null, null);
     }
 
     public static DateTime? ObtenerCampoFecha(this IContexto contexto, string tabla, string campo, object columna1, object columna2, object columna3, object columna4, object columna5, object columna6, object columna7, object columna8, object columna9, object columna10, object columna11, object columna12, object columna13, object columna14, object columna15, object columna16, object columna17, object columna18)
@@ -1530,8 +1446,7 @@ Dictionary<string, string> prompts = new Dictionary<string, string>(StringCompar
 
       tabla = tabla.ToUpper();
 
-      DateTime? resultado = contexto.Cs_campo_pkg.DAME_FEC(tabla, campo, Convert.ToString(columna1), Convert.ToString(columna2), Convert.ToString(columna3), Convert.ToString(columna4), Convert.ToString(columna5), Convert.ToString(columna6), Convert.ToString(columna7), Convert.ToString(columna8), Convert.ToString(columna9), Convert.ToString(columna10), Convert.ToString(columna11), Convert.ToString(columna12), Convert.ToString(columna13), Convert.ToString(columna14), Convert.ToString(columna15), Convert.ToString(columna16), Convert.ToString(columna17), Convert.ToString(columna18), null, null);
-      return resultado;
+      return contexto.Cs_campo_pkg.DAME_FEC(tabla, campo, Convert.ToString(columna1), Convert.ToString(columna2), Convert.ToString(columna3), Convert.ToString(columna4), Convert.ToString(columna5), Convert.ToString(columna6), Convert.ToString(columna7), Convert.ToString(columna8), Convert.ToString(columna9), Convert.ToString(columna10), Convert.ToString(columna11), Convert.ToString(columna12), Convert.ToString(columna13), Convert.ToString(columna14), Convert.ToString(columna15), Convert.ToString(columna16), Convert.ToString(columna17), Convert.ToString(columna18), null, null);
     }
 
     public static DateTime? ObtenerCampoFecha(this IContexto contexto, string tabla, string campo, object columna1, object columna2, object columna3, object columna4, object columna5, object columna6, object columna7, object columna8, object columna9, object columna10, object columna11, object columna12, object columna13, object columna14, object columna15, object columna16, object columna17, object columna18, object columna19)
@@ -1541,8 +1456,7 @@ Dictionary<string, string> prompts = new Dictionary<string, string>(StringCompar
 
       tabla = tabla.ToUpper();
 
-      DateTime? resultado = contexto.Cs_campo_pkg.DAME_FEC(tabla, campo, Convert.ToString(columna1), Convert.ToString(columna2), Convert.ToString(columna3), Convert.ToString(columna4), Convert.ToString(columna5), Convert.ToString(columna6), Convert.ToString(columna7), Convert.ToString(columna8), Convert.ToString(columna9), Convert.ToString(columna10), Convert.ToString(columna11), Convert.ToString(columna12), Convert.ToString(columna13), Convert.ToString(columna14), Convert.ToString(columna15), Convert.ToString(columna16), Convert.ToString(columna17), Convert.ToString(columna18), Convert.ToString(columna19), null);
-      return resultado;
+      return contexto.Cs_campo_pkg.DAME_FEC(tabla, campo, Convert.ToString(columna1), Convert.ToString(columna2), Convert.ToString(columna3), Convert.ToString(columna4), Convert.ToString(columna5), Convert.ToString(columna6), Convert.ToString(columna7), Convert.ToString(columna8), Convert.ToString(columna9), Convert.ToString(columna10), Convert.ToString(columna11), Convert.ToString(columna12), Convert.ToString(columna13), Convert.ToString(columna14), Convert.ToString(columna15), Convert.ToString(columna16), Convert.ToString(columna17), Convert.ToString(columna18), Convert.ToString(columna19), null);
     }
 
     public static DateTime? ObtenerCampoFecha(this IContexto contexto, string tabla, string campo, object columna1, object columna2, object columna3, object columna4, object columna5, object columna6, object columna7, object columna8, object columna9, object columna10, object columna11, object columna12, object columna13, object columna14, object columna15, object columna16, object columna17, object columna18, object columna19, object columna20)
@@ -1552,8 +1466,7 @@ Dictionary<string, string> prompts = new Dictionary<string, string>(StringCompar
 
       tabla = tabla.ToUpper();
 
-      DateTime? resultado = contexto.Cs_campo_pkg.DAME_FEC(tabla, campo, Convert.ToString(columna1), Convert.ToString(columna2), Convert.ToString(columna3), Convert.ToString(columna4), Convert.ToString(columna5), Convert.ToString(columna6), Convert.ToString(columna7), Convert.ToString(columna8), Convert.ToString(columna9), Convert.ToString(columna10), Convert.ToString(columna11), Convert.ToString(columna12), Convert.ToString(columna13), Convert.ToString(columna14), Convert.ToString(columna15), Convert.ToString(columna16), Convert.ToString(columna17), Convert.ToString(columna18), Convert.ToString(columna19), Convert.ToString(columna20));
-      return resultado;
+      return contexto.Cs_campo_pkg.DAME_FEC(tabla, campo, Convert.ToString(columna1), Convert.ToString(columna2), Convert.ToString(columna3), Convert.ToString(columna4), Convert.ToString(columna5), Convert.ToString(columna6), Convert.ToString(columna7), Convert.ToString(columna8), Convert.ToString(columna9), Convert.ToString(columna10), Convert.ToString(columna11), Convert.ToString(columna12), Convert.ToString(columna13), Convert.ToString(columna14), Convert.ToString(columna15), Convert.ToString(columna16), Convert.ToString(columna17), Convert.ToString(columna18), Convert.ToString(columna19), Convert.ToString(columna20));
     }
 
     /// <summary>
@@ -1567,8 +1480,7 @@ Dictionary<string, string> prompts = new Dictionary<string, string>(StringCompar
 
       tabla = tabla.ToUpper();
 
-      string resultado = contexto.Cs_campo_pkg.DAME_CAR(tabla, campo, null, null, null, null, null, null, null, null, null, null, null, null, null, null, null, null, null, null, null, null);
-      return resultado;
+      return contexto.Cs_campo_pkg.DAME_CAR(tabla, campo, null, null, null, null, null, null, null, null, null, null, null, null, null, null, null, null, null, null, null, null);
     }
 
     public static string ObtenerCampoRowId(this IContexto contexto, string tabla, string campo, object columna1)
@@ -1578,8 +1490,7 @@ Dictionary<string, string> prompts = new Dictionary<string, string>(StringCompar
 
       tabla = tabla.ToUpper();
 
-      string resultado = contexto.Cs_campo_pkg.DAME_CAR(tabla, campo, Convert.ToString(columna1), null, null, null, null, null, null, null, null, null, null, null, null, null, null, null, null, null, null, null);
-      return resultado;
+      return contexto.Cs_campo_pkg.DAME_CAR(tabla, campo, Convert.ToString(columna1), null, null, null, null, null, null, null, null, null, null, null, null, null, null, null, null, null, null, null);
     }
 
     public static string ObtenerCampoRowId(this IContexto contexto, string tabla, string campo, object columna1, object columna2)
@@ -1589,8 +1500,7 @@ Dictionary<string, string> prompts = new Dictionary<string, string>(StringCompar
 
       tabla = tabla.ToUpper();
 
-      string resultado = contexto.Cs_campo_pkg.DAME_CAR(tabla, campo, Convert.ToString(columna1), Convert.ToString(columna2), null, null, null, null, null, null, null, null, null, null, null, null, null, null, null, null, null, null);
-      return resultado;
+      return contexto.Cs_campo_pkg.DAME_CAR(tabla, campo, Convert.ToString(columna1), Convert.ToString(columna2), null, null, null, null, null, null, null, null, null, null, null, null, null, null, null, null, null, null);
     }
 
     public static string ObtenerCampoRowId(this IContexto contexto, string tabla, string campo, object columna1, object columna2, object columna3)
@@ -1600,8 +1510,7 @@ Dictionary<string, string> prompts = new Dictionary<string, string>(StringCompar
 
       tabla = tabla.ToUpper();
 
-      string resultado = contexto.Cs_campo_pkg.DAME_CAR(tabla, campo, Convert.ToString(columna1), Convert.ToString(columna2), Convert.ToString(columna3), null, null, null, null, null, null, null, null, null, null, null, null, null, null, null, null, null);
-      return resultado;
+      return contexto.Cs_campo_pkg.DAME_CAR(tabla, campo, Convert.ToString(columna1), Convert.ToString(columna2), Convert.ToString(columna3), null, null, null, null, null, null, null, null, null, null, null, null, null, null, null, null, null);
     }
 
     public static string ObtenerCampoRowId(this IContexto contexto, string tabla, string campo, object columna1, object columna2, object columna3, object columna4)
@@ -1611,8 +1520,7 @@ Dictionary<string, string> prompts = new Dictionary<string, string>(StringCompar
 
       tabla = tabla.ToUpper();
 
-      string resultado = contexto.Cs_campo_pkg.DAME_CAR(tabla, campo, Convert.ToString(columna1), Convert.ToString(columna2), Convert.ToString(columna3), Convert.ToString(columna4), null, null, null, null, null, null, null, null, null, null, null, null, null, null, null, null);
-      return resultado;
+      return contexto.Cs_campo_pkg.DAME_CAR(tabla, campo, Convert.ToString(columna1), Convert.ToString(columna2), Convert.ToString(columna3), Convert.ToString(columna4), null, null, null, null, null, null, null, null, null, null, null, null, null, null, null, null);
     }
 
     public static string ObtenerCampoRowId(this IContexto contexto, string tabla, string campo, object columna1, object columna2, object columna3, object columna4, object columna5)
@@ -1622,8 +1530,7 @@ Dictionary<string, string> prompts = new Dictionary<string, string>(StringCompar
 
       tabla = tabla.ToUpper();
 
-      string resultado = contexto.Cs_campo_pkg.DAME_CAR(tabla, campo, Convert.ToString(columna1), Convert.ToString(columna2), Convert.ToString(columna3), Convert.ToString(columna4), Convert.ToString(columna5), null, null, null, null, null, null, null, null, null, null, null, null, null, null, null);
-      return resultado;
+      return contexto.Cs_campo_pkg.DAME_CAR(tabla, campo, Convert.ToString(columna1), Convert.ToString(columna2), Convert.ToString(columna3), Convert.ToString(columna4), Convert.ToString(columna5), null, null, null, null, null, null, null, null, null, null, null, null, null, null, null);
     }
 
     public static string ObtenerCampoRowId(this IContexto contexto, string tabla, string campo, object columna1, object columna2, object columna3, object columna4, object columna5, object columna6)
@@ -1633,8 +1540,7 @@ Dictionary<string, string> prompts = new Dictionary<string, string>(StringCompar
 
       tabla = tabla.ToUpper();
 
-      string resultado = contexto.Cs_campo_pkg.DAME_CAR(tabla, campo, Convert.ToString(columna1), Convert.ToString(columna2), Convert.ToString(columna3), Convert.ToString(columna4), Convert.ToString(columna5), Convert.ToString(columna6), null, null, null, null, null, null, null, null, null, null, null, null, null, null);
-      return resultado;
+      return contexto.Cs_campo_pkg.DAME_CAR(tabla, campo, Convert.ToString(columna1), Convert.ToString(columna2), Convert.ToString(columna3), Convert.ToString(columna4), Convert.ToString(columna5), Convert.ToString(columna6), null, null, null, null, null, null, null, null, null, null, null, null, null, null);
     }
 
     public static string ObtenerCampoRowId(this IContexto contexto, string tabla, string campo, object columna1, object columna2, object columna3, object columna4, object columna5, object columna6, object columna7)
@@ -1644,8 +1550,7 @@ Dictionary<string, string> prompts = new Dictionary<string, string>(StringCompar
 
       tabla = tabla.ToUpper();
 
-      string resultado = contexto.Cs_campo_pkg.DAME_CAR(tabla, campo, Convert.ToString(columna1), Convert.ToString(columna2), Convert.ToString(columna3), Convert.ToString(columna4), Convert.ToString(columna5), Convert.ToString(columna6), Convert.ToString(columna7), null, null, null, null, null, null, null, null, null, null, null, null, null);
-      return resultado;
+      return contexto.Cs_campo_pkg.DAME_CAR(tabla, campo, Convert.ToString(columna1), Convert.ToString(columna2), Convert.ToString(columna3), Convert.ToString(columna4), Convert.ToString(columna5), Convert.ToString(columna6), Convert.ToString(columna7), null, null, null, null, null, null, null, null, null, null, null, null, null);
     }
 
     public static string ObtenerCampoRowId(this IContexto contexto, string tabla, string campo, object columna1, object columna2, object columna3, object columna4, object columna5, object columna6, object columna7, object columna8)
@@ -1655,8 +1560,7 @@ Dictionary<string, string> prompts = new Dictionary<string, string>(StringCompar
 
       tabla = tabla.ToUpper();
 
-      string resultado = contexto.Cs_campo_pkg.DAME_CAR(tabla, campo, Convert.ToString(columna1), Convert.ToString(columna2), Convert.ToString(columna3), Convert.ToString(columna4), Convert.ToString(columna5), Convert.ToString(columna6), Convert.ToString(columna7), Convert.ToString(columna8), null, null, null, null, null, null, null, null, null, null, null, null);
-      return resultado;
+      return contexto.Cs_campo_pkg.DAME_CAR(tabla, campo, Convert.ToString(columna1), Convert.ToString(columna2), Convert.ToString(columna3), Convert.ToString(columna4), Convert.ToString(columna5), Convert.ToString(columna6), Convert.ToString(columna7), Convert.ToString(columna8), null, null, null, null, null, null, null, null, null, null, null, null);
     }
 
     public static string ObtenerCampoRowId(this IContexto contexto, string tabla, string campo, object columna1, object columna2, object columna3, object columna4, object columna5, object columna6, object columna7, object columna8, object columna9)
@@ -1666,8 +1570,7 @@ Dictionary<string, string> prompts = new Dictionary<string, string>(StringCompar
 
       tabla = tabla.ToUpper();
 
-      string resultado = contexto.Cs_campo_pkg.DAME_CAR(tabla, campo, Convert.ToString(columna1), Convert.ToString(columna2), Convert.ToString(columna3), Convert.ToString(columna4), Convert.ToString(columna5), Convert.ToString(columna6), Convert.ToString(columna7), Convert.ToString(columna8), Convert.ToString(columna9), null, null, null, null, null, null, null, null, null, null, null);
-      return resultado;
+      return contexto.Cs_campo_pkg.DAME_CAR(tabla, campo, Convert.ToString(columna1), Convert.ToString(columna2), Convert.ToString(columna3), Convert.ToString(columna4), Convert.ToString(columna5), Convert.ToString(columna6), Convert.ToString(columna7), Convert.ToString(columna8), Convert.ToString(columna9), null, null, null, null, null, null, null, null, null, null, null);
     }
 
     public static string ObtenerCampoRowId(this IContexto contexto, string tabla, string campo, object columna1, object columna2, object columna3, object columna4, object columna5, object columna6, object columna7, object columna8, object columna9, object columna10)
@@ -1677,8 +1580,7 @@ Dictionary<string, string> prompts = new Dictionary<string, string>(StringCompar
 
       tabla = tabla.ToUpper();
 
-      string resultado = contexto.Cs_campo_pkg.DAME_CAR(tabla, campo, Convert.ToString(columna1), Convert.ToString(columna2), Convert.ToString(columna3), Convert.ToString(columna4), Convert.ToString(columna5), Convert.ToString(columna6), Convert.ToString(columna7), Convert.ToString(columna8), Convert.ToString(columna9), Convert.ToString(columna10), null, null, null, null, null, null, null, null, null, null);
-      return resultado;
+      return contexto.Cs_campo_pkg.DAME_CAR(tabla, campo, Convert.ToString(columna1), Convert.ToString(columna2), Convert.ToString(columna3), Convert.ToString(columna4), Convert.ToString(columna5), Convert.ToString(columna6), Convert.ToString(columna7), Convert.ToString(columna8), Convert.ToString(columna9), Convert.ToString(columna10), null, null, null, null, null, null, null, null, null, null);
     }
 
     public static string ObtenerCampoRowId(this IContexto contexto, string tabla, string campo, object columna1, object columna2, object columna3, object columna4, object columna5, object columna6, object columna7, object columna8, object columna9, object columna10, object columna11)
@@ -1688,8 +1590,7 @@ Dictionary<string, string> prompts = new Dictionary<string, string>(StringCompar
 
       tabla = tabla.ToUpper();
 
-      string resultado = contexto.Cs_campo_pkg.DAME_CAR(tabla, campo, Convert.ToString(columna1), Convert.ToString(columna2), Convert.ToString(columna3), Convert.ToString(columna4), Convert.ToString(columna5), Convert.ToString(columna6), Convert.ToString(columna7), Convert.ToString(columna8), Convert.ToString(columna9), Convert.ToString(columna10), Convert.ToString(columna11), null, null, null, null, null, null, null, null, null);
-      return resultado;
+      return contexto.Cs_campo_pkg.DAME_CAR(tabla, campo, Convert.ToString(columna1), Convert.ToString(columna2), Convert.ToString(columna3), Convert.ToString(columna4), Convert.ToString(columna5), Convert.ToString(columna6), Convert.ToString(columna7), Convert.ToString(columna8), Convert.ToString(columna9), Convert.ToString(columna10), Convert.ToString(columna11), null, null, null, null, null, null, null, null, null);
     }
 
     public static string ObtenerCampoRowId(this IContexto contexto, string tabla, string campo, object columna1, object columna2, object columna3, object columna4, object columna5, object columna6, object columna7, object columna8, object columna9, object columna10, object columna11, object columna12)
@@ -1699,8 +1600,7 @@ Dictionary<string, string> prompts = new Dictionary<string, string>(StringCompar
 
       tabla = tabla.ToUpper();
 
-      string resultado = contexto.Cs_campo_pkg.DAME_CAR(tabla, campo, Convert.ToString(columna1), Convert.ToString(columna2), Convert.ToString(columna3), Convert.ToString(columna4), Convert.ToString(columna5), Convert.ToString(columna6), Convert.ToString(columna7), Convert.ToString(columna8), Convert.ToString(columna9), Convert.ToString(columna10), Convert.ToString(columna11), Convert.ToString(columna12), null, null, null, null, null, null, null, null);
-      return resultado;
+      return contexto.Cs_campo_pkg.DAME_CAR(tabla, campo, Convert.ToString(columna1), Convert.ToString(columna2), Convert.ToString(columna3), Convert.ToString(columna4), Convert.ToString(columna5), Convert.ToString(columna6), Convert.ToString(columna7), Convert.ToString(columna8), Convert.ToString(columna9), Convert.ToString(columna10), Convert.ToString(columna11), Convert.ToString(columna12), null, null, null, null, null, null, null, null);
     }
 
     public static string ObtenerCampoRowId(this IContexto contexto, string tabla, string campo, object columna1, object columna2, object columna3, object columna4, object columna5, object columna6, object columna7, object columna8, object columna9, object columna10, object columna11, object columna12, object columna13)
@@ -1710,8 +1610,7 @@ Dictionary<string, string> prompts = new Dictionary<string, string>(StringCompar
 
       tabla = tabla.ToUpper();
 
-      string resultado = contexto.Cs_campo_pkg.DAME_CAR(tabla, campo, Convert.ToString(columna1), Convert.ToString(columna2), Convert.ToString(columna3), Convert.ToString(columna4), Convert.ToString(columna5), Convert.ToString(columna6), Convert.ToString(columna7), Convert.ToString(columna8), Convert.ToString(columna9), Convert.ToString(columna10), Convert.ToString(columna11), Convert.ToString(columna12), Convert.ToString(columna13), null, null, null, null, null, null, null);
-      return resultado;
+      return contexto.Cs_campo_pkg.DAME_CAR(tabla, campo, Convert.ToString(columna1), Convert.ToString(columna2), Convert.ToString(columna3), Convert.ToString(columna4), Convert.ToString(columna5), Convert.ToString(columna6), Convert.ToString(columna7), Convert.ToString(columna8), Convert.ToString(columna9), Convert.ToString(columna10), Convert.ToString(columna11), Convert.ToString(columna12), Convert.ToString(columna13), null, null, null, null, null, null, null);
     }
 
     public static string ObtenerCampoRowId(this IContexto contexto, string tabla, string campo, object columna1, object columna2, object columna3, object columna4, object columna5, object columna6, object columna7, object columna8, object columna9, object columna10, object columna11, object columna12, object columna13, object columna14)
@@ -1721,8 +1620,7 @@ Dictionary<string, string> prompts = new Dictionary<string, string>(StringCompar
 
       tabla = tabla.ToUpper();
 
-      string resultado = contexto.Cs_campo_pkg.DAME_CAR(tabla, campo, Convert.ToString(columna1), Convert.ToString(columna2), Convert.ToString(columna3), Convert.ToString(columna4), Convert.ToString(columna5), Convert.ToString(columna6), Convert.ToString(columna7), Convert.ToString(columna8), Convert.ToString(columna9), Convert.ToString(columna10), Convert.ToString(columna11), Convert.ToString(columna12), Convert.ToString(columna13), Convert.ToString(columna14), null, null, null, null, null, null);
-      return resultado;
+      return contexto.Cs_campo_pkg.DAME_CAR(tabla, campo, Convert.ToString(columna1), Convert.ToString(columna2), Convert.ToString(columna3), Convert.ToString(columna4), Convert.ToString(columna5), Convert.ToString(columna6), Convert.ToString(columna7), Convert.ToString(columna8), Convert.ToString(columna9), Convert.ToString(columna10), Convert.ToString(columna11), Convert.ToString(columna12), Convert.ToString(columna13), Convert.ToString(columna14), null, null, null, null, null, null);
     }
 
     public static string ObtenerCampoRowId(this IContexto contexto, string tabla, string campo, object columna1, object columna2, object columna3, object columna4, object columna5, object columna6, object columna7, object columna8, object columna9, object columna10, object columna11, object columna12, object columna13, object columna14, object columna15)
@@ -1732,8 +1630,7 @@ Dictionary<string, string> prompts = new Dictionary<string, string>(StringCompar
 
       tabla = tabla.ToUpper();
 
-      string resultado = contexto.Cs_campo_pkg.DAME_CAR(tabla, campo, Convert.ToString(columna1), Convert.ToString(columna2), Convert.ToString(columna3), Convert.ToString(columna4), Convert.ToString(columna5), Convert.ToString(columna6), Convert.ToString(columna7), Convert.ToString(columna8), Convert.ToString(columna9), Convert.ToString(columna10), Convert.ToString(columna11), Convert.ToString(columna12), Convert.ToString(columna13), Convert.ToString(columna14), Convert.ToString(columna15), null, null, null, null, null);
-      return resultado;
+      return contexto.Cs_campo_pkg.DAME_CAR(tabla, campo, Convert.ToString(columna1), Convert.ToString(columna2), Convert.ToString(columna3), Convert.ToString(columna4), Convert.ToString(columna5), Convert.ToString(columna6), Convert.ToString(columna7), Convert.ToString(columna8), Convert.ToString(columna9), Convert.ToString(columna10), Convert.ToString(columna11), Convert.ToString(columna12), Convert.ToString(columna13), Convert.ToString(columna14), Convert.ToString(columna15), null, null, null, null, null);
     }
 
     public static string ObtenerCampoRowId(this IContexto contexto, string tabla, string campo, object columna1, object columna2, object columna3, object columna4, object columna5, object columna6, object columna7, object columna8, object columna9, object columna10, object columna11, object columna12, object columna13, object columna14, object columna15, object columna16)
@@ -1743,8 +1640,7 @@ Dictionary<string, string> prompts = new Dictionary<string, string>(StringCompar
 
       tabla = tabla.ToUpper();
 
-      string resultado = contexto.Cs_campo_pkg.DAME_CAR(tabla, campo, Convert.ToString(columna1), Convert.ToString(columna2), Convert.ToString(columna3), Convert.ToString(columna4), Convert.ToString(columna5), Convert.ToString(columna6), Convert.ToString(columna7), Convert.ToString(columna8), Convert.ToString(columna9), Convert.ToString(columna10), Convert.ToString(columna11), Convert.ToString(columna12), Convert.ToString(columna13), Convert.ToString(columna14), Convert.ToString(columna15), Convert.ToString(columna16), null, null, null, null);
-      return resultado;
+      return contexto.Cs_campo_pkg.DAME_CAR(tabla, campo, Convert.ToString(columna1), Convert.ToString(columna2), Convert.ToString(columna3), Convert.ToString(columna4), Convert.ToString(columna5), Convert.ToString(columna6), Convert.ToString(columna7), Convert.ToString(columna8), Convert.ToString(columna9), Convert.ToString(columna10), Convert.ToString(columna11), Convert.ToString(columna12), Convert.ToString(columna13), Convert.ToString(columna14), Convert.ToString(columna15), Convert.ToString(columna16), null, null, null, null);
     }
 
     public static string ObtenerCampoRowId(this IContexto contexto, string tabla, string campo, object columna1, object columna2, object columna3, object columna4, object columna5, object columna6, object columna7, object columna8, object columna9, object columna10, object columna11, object columna12, object columna13, object columna14, object columna15, object columna16, object columna17)
@@ -1754,8 +1650,7 @@ Dictionary<string, string> prompts = new Dictionary<string, string>(StringCompar
 
       tabla = tabla.ToUpper();
 
-      string resultado = contexto.Cs_campo_pkg.DAME_CAR(tabla, campo, Convert.ToString(columna1), Convert.ToString(columna2), Convert.ToString(columna3), Convert.ToString(columna4), Convert.ToString(columna5), Convert.ToString(columna6), Convert.ToString(columna7), Convert.ToString(columna8), Convert.ToString(columna9), Convert.ToString(columna10), Convert.ToString(columna11), Convert.ToString(columna12), Convert.ToString(columna13), Convert.ToString(columna14), Convert.ToString(columna15), Convert.ToString(columna16), Convert.ToString(columna17), null, null, null);
-      return resultado;
+      return contexto.Cs_campo_pkg.DAME_CAR(tabla, campo, Convert.ToString(columna1), Convert.ToString(columna2), Convert.ToString(columna3), Convert.ToString(columna4), Convert.ToString(columna5), Convert.ToString(columna6), Convert.ToString(columna7), Convert.ToString(columna8), Convert.ToString(columna9), Convert.ToString(columna10), Convert.ToString(columna11), Convert.ToString(columna12), Convert.ToString(columna13), Convert.ToString(columna14), Convert.ToString(columna15), Convert.ToString(columna16), Convert.ToString(columna17), null, null, null);
     }
 
     public static string ObtenerCampoRowId(this IContexto contexto, string tabla, string campo, object columna1, object columna2, object columna3, object columna4, object columna5, object columna6, object columna7, object columna8, object columna9, object columna10, object columna11, object columna12, object columna13, object columna14, object columna15, object columna16, object columna17, object columna18)
@@ -1765,8 +1660,7 @@ Dictionary<string, string> prompts = new Dictionary<string, string>(StringCompar
 
       tabla = tabla.ToUpper();
 
-      string resultado = contexto.Cs_campo_pkg.DAME_CAR(tabla, campo, Convert.ToString(columna1), Convert.ToString(columna2), Convert.ToString(columna3), Convert.ToString(columna4), Convert.ToString(columna5), Convert.ToString(columna6), Convert.ToString(columna7), Convert.ToString(columna8), Convert.ToString(columna9), Convert.ToString(columna10), Convert.ToString(columna11), Convert.ToString(columna12), Convert.ToString(columna13), Convert.ToString(columna14), Convert.ToString(columna15), Convert.ToString(columna16), Convert.ToString(columna17), Convert.ToString(columna18), null, null);
-      return resultado;
+      return contexto.Cs_campo_pkg.DAME_CAR(tabla, campo, Convert.ToString(columna1), Convert.ToString(columna2), Convert.ToString(columna3), Convert.ToString(columna4), Convert.ToString(columna5), Convert.ToString(columna6), Convert.ToString(columna7), Convert.ToString(columna8), Convert.ToString(columna9), Convert.ToString(columna10), Convert.ToString(columna11), Convert.ToString(columna12), Convert.ToString(columna13), Convert.ToString(columna14), Convert.ToString(columna15), Convert.ToString(columna16), Convert.ToString(columna17), Convert.ToString(columna18), null, null);
     }
 
     public static string ObtenerCampoRowId(this IContexto contexto, string tabla, string campo, object columna1, object columna2, object columna3, object columna4, object columna5, object columna6, object columna7, object columna8, object columna9, object columna10, object columna11, object columna12, object columna13, object columna14, object columna15, object columna16, object columna17, object columna18, object columna19)
@@ -1776,8 +1670,7 @@ Dictionary<string, string> prompts = new Dictionary<string, string>(StringCompar
 
       tabla = tabla.ToUpper();
 
-      string resultado = contexto.Cs_campo_pkg.DAME_CAR(tabla, campo, Convert.ToString(columna1), Convert.ToString(columna2), Convert.ToString(columna3), Convert.ToString(columna4), Convert.ToString(columna5), Convert.ToString(columna6), Convert.ToString(columna7), Convert.ToString(columna8), Convert.ToString(columna9), Convert.ToString(columna10), Convert.ToString(columna11), Convert.ToString(columna12), Convert.ToString(columna13), Convert.ToString(columna14), Convert.ToString(columna15), Convert.ToString(columna16), Convert.ToString(columna17), Convert.ToString(columna18), Convert.ToString(columna19), null);
-      return resultado;
+      return contexto.Cs_campo_pkg.DAME_CAR(tabla, campo, Convert.ToString(columna1), Convert.ToString(columna2), Convert.ToString(columna3), Convert.ToString(columna4), Convert.ToString(columna5), Convert.ToString(columna6), Convert.ToString(columna7), Convert.ToString(columna8), Convert.ToString(columna9), Convert.ToString(columna10), Convert.ToString(columna11), Convert.ToString(columna12), Convert.ToString(columna13), Convert.ToString(columna14), Convert.ToString(columna15), Convert.ToString(columna16), Convert.ToString(columna17), Convert.ToString(columna18), Convert.ToString(columna19), null);
     }
 
     public static string ObtenerCampoRowId(this IContexto contexto, string tabla, string campo, object columna1, object columna2, object columna3, object columna4, object columna5, object columna6, object columna7, object columna8, object columna9, object columna10, object columna11, object columna12, object columna13, object columna14, object columna15, object columna16, object columna17, object columna18, object columna19, object columna20)
@@ -1787,8 +1680,7 @@ Dictionary<string, string> prompts = new Dictionary<string, string>(StringCompar
 
       tabla = tabla.ToUpper();
 
-      string resultado = contexto.Cs_campo_pkg.DAME_CAR(tabla, campo, Convert.ToString(columna1), Convert.ToString(columna2), Convert.ToString(columna3), Convert.ToString(columna4), Convert.ToString(columna5), Convert.ToString(columna6), Convert.ToString(columna7), Convert.ToString(columna8), Convert.ToString(columna9), Convert.ToString(columna10), Convert.ToString(columna11), Convert.ToString(columna12), Convert.ToString(columna13), Convert.ToString(columna14), Convert.ToString(columna15), Convert.ToString(columna16), Convert.ToString(columna17), Convert.ToString(columna18), Convert.ToString(columna19), Convert.ToString(columna20));
-      return resultado;
+      return contexto.Cs_campo_pkg.DAME_CAR(tabla, campo, Convert.ToString(columna1), Convert.ToString(columna2), Convert.ToString(columna3), Convert.ToString(columna4), Convert.ToString(columna5), Convert.ToString(columna6), Convert.ToString(columna7), Convert.ToString(columna8), Convert.ToString(columna9), Convert.ToString(columna10), Convert.ToString(columna11), Convert.ToString(columna12), Convert.ToString(columna13), Convert.ToString(columna14), Convert.ToString(columna15), Convert.ToString(columna16), Convert.ToString(columna17), Convert.ToString(columna18), Convert.ToString(columna19), Convert.ToString(columna20));
     }
 
 
@@ -1810,23 +1702,22 @@ Dictionary<string, string> prompts = new Dictionary<string, string>(StringCompar
                                                                     DireccionParametro direccion)
     {
       // This calls IContexto's own member. An instance member always takes precedence over an
-      // extension method of the same name, so the call does not recurse. The cast types the null
-      // so the call binds to the member taking a string value.
-      return contexto.CrearParametroAlfanumerico(nombre, (string)null, direccion);
+      // extension method of the same name, so the call does not recurse.
+      return contexto.CrearParametroAlfanumerico(nombre, null, direccion);
     }
 
     public static IParametroNumerico CrearParametroNumerico(this IContexto contexto,
                                                             string nombre,
                                                             DireccionParametro direccion)
     {
-      return contexto.CrearParametroNumerico(nombre, (decimal?)null, direccion);
+      return contexto.CrearParametroNumerico(nombre, null, direccion);
     }
 
     public static IParametroFecha CrearParametroFecha(this IContexto contexto,
                                                       string nombre,
                                                       DireccionParametro direccion)
     {
-      return contexto.CrearParametroFecha(nombre, (DateTime?)null, direccion);
+      return contexto.CrearParametroFecha(nombre, null, direccion);
     }
 
     /// <summary>

@@ -97,8 +97,7 @@ namespace Dalrazo.Datos.Entidades
 
             string descripcion = contexto.Gaalmnom_pkg.DAME_DESCRIP_ALMACEN(grupo.Codigo, codigo);
 
-            Almacen result = new Almacen(codigo, descripcion);
-            return result;
+            return new Almacen(codigo, descripcion);
         }
 
         /// <summary>
@@ -117,8 +116,7 @@ namespace Dalrazo.Datos.Entidades
             {
                 // The group is a lazy proxy, and only its code is read by ObtenerAlmacen.
                 IGrupoEmpresas grupo = UtilidadesGrupoEmpresas.ObtenerGrupoEmpresas(contexto, codigoGrupo);                
-                Almacen result = contexto.ObtenerAlmacen(grupo, codigoAlmacen);
-                return result;
+                return contexto.ObtenerAlmacen(grupo, codigoAlmacen);
             }
             else
                 return null;

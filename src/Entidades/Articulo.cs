@@ -141,8 +141,7 @@ namespace Dalrazo.Datos.Entidades
             contexto.Cs_accspy_pkg.DAME_ARTICULO_PRESEN(grupo.Codigo, codigo, out descripcion, out tieneUbicaciones, out tieneLotes, out unidad1, out unidad2, out unidadPres);
 
             // Only the exact flag "S" means true. Anything else, null included, means no control.
-            Articulo articulo = new Articulo(codigo, descripcion, tieneLotes == "S", tieneUbicaciones == "S", unidad1, unidad2, unidadPres);
-            return articulo;
+            return new Articulo(codigo, descripcion, tieneLotes == "S", tieneUbicaciones == "S", unidad1, unidad2, unidadPres);
         }
 
         /// <summary>

@@ -194,11 +194,8 @@ namespace Dalrazo.Datos.Entidades
         public IEmpresa[] ObtenerEmpresas()
         {
             // Obtener empresas
-            ProxyEmpresa[] proxys = contexto.Cs_accspy_pkg.DAME_EMPRESA(null, null).Select(r =>
+            return contexto.Cs_accspy_pkg.DAME_EMPRESA(null, null).Select(r =>
                 new ProxyEmpresa(contexto, r.EMPGRUPO_COD, r.EMP_COD)).ToArray();
-
-            IEmpresa[] result = proxys;            
-            return result;
         }
 
         public IEmpresa ObtenerEmpresa(IGrupoEmpresas grupo, string codigo)
@@ -206,22 +203,19 @@ namespace Dalrazo.Datos.Entidades
             if (grupo == null)
                 throw new ArgumentNullException("grupo");
 
-            ProxyEmpresa result = new ProxyEmpresa(contexto, grupo, codigo);
-            return result;
+            return new ProxyEmpresa(contexto, grupo, codigo);
         }
 
         public IEmpresa ObtenerEmpresa(string codigoGrupo, string codigo)
         {
-            ProxyEmpresa result = new ProxyEmpresa(contexto, codigoGrupo, codigo);
-            return result;
+            return new ProxyEmpresa(contexto, codigoGrupo, codigo);
         }
 
         public IEmpresa ObtenerEmpresaPredeterminada()
         {
             string codigoGrupo, codigoEmpresa;
             contexto.Cs_accspy_pkg.DAME_EMPRESA_PREDETERMINADA(out codigoGrupo, out codigoEmpresa);
-            ProxyEmpresa result = new ProxyEmpresa(contexto, codigoGrupo, codigoEmpresa);
-            return result;
+            return new ProxyEmpresa(contexto, codigoGrupo, codigoEmpresa);
         }
     }
 
@@ -240,13 +234,10 @@ namespace Dalrazo.Datos.Entidades
                 throw new ArgumentNullException("contexto");
 
             // Obtener empresas
-            Empresa[] proxys = contexto.Cs_accspy_pkg.DAME_EMPRESA(null, null)
+            return contexto.Cs_accspy_pkg.DAME_EMPRESA(null, null)
                 .Select(r => new {r, grupo = UtilidadesGrupoEmpresas.ObtenerGrupoEmpresas(contexto, r.EMPGRUPO_COD)})
                 .Select(a => new {a, logo = contexto.Emp_pkg.DAME_LOGO(a.r.EMPGRUPO_COD, a.r.EMP_COD)})
                 .Select(a => new Empresa(a.a.grupo, a.a.r.EMP_COD, a.a.r.EMP_NOMBRE, a.logo)).ToArray();
-
-            IEmpresa[] result = proxys;
-            return result;
         }
 
         public static IEmpresa ObtenerEmpresa(this IContexto contexto, IGrupoEmpresas grupo, string codigo)
@@ -261,8 +252,7 @@ namespace Dalrazo.Datos.Entidades
             string nombre = contexto.Emp_pkg.DAME_NOMBRE(grupo.Codigo, codigo);
             string logo = contexto.Emp_pkg.DAME_LOGO(grupo.Codigo, codigo);
             
-            Empresa result = new Empresa(grupo, codigo, nombre, logo);
-            return result;
+            return new Empresa(grupo, codigo, nombre, logo);
         }
 
         public static IEmpresa ObtenerEmpresa(this IContexto contexto, string codigoGrupo, string codigo)
@@ -271,8 +261,7 @@ namespace Dalrazo.Datos.Entidades
                 throw new ArgumentNullException("contexto");
 
             IGrupoEmpresas grupo = UtilidadesGrupoEmpresas.ObtenerGrupoEmpresas(contexto, codigoGrupo);
-            IEmpresa result = ObtenerEmpresa(contexto, grupo, codigo);            
-            return result;
+            return ObtenerEmpresa(contexto, grupo, codigo);            
         }
 
         public static IEmpresa ObtenerEmpresaPredeterminada(this IContexto contexto)
@@ -285,8 +274,7 @@ namespace Dalrazo.Datos.Entidades
             // code still yields a proxy.
             contexto.Cs_accspy_pkg.DAME_EMPRESA_PREDETERMINADA(out codigoGrupo, out codigoEmpresa);
             IGrupoEmpresas grupo = UtilidadesGrupoEmpresas.ObtenerGrupoEmpresas(contexto, codigoGrupo);
-            IEmpresa result = ObtenerEmpresa(contexto, grupo, codigoEmpresa);
-            return result;
+            return ObtenerEmpresa(contexto, grupo, codigoEmpresa);
         }
     }
 }

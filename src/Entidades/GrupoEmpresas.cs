@@ -139,8 +139,7 @@ namespace Dalrazo.Datos.Entidades
             if (contexto == null)
                 throw new ArgumentNullException("contexto");
 
-            ProxyGrupoEmpresas result = new ProxyGrupoEmpresas(contexto, codigo);
-            return result;
+            return new ProxyGrupoEmpresas(contexto, codigo);
         }
     }
 }

@@ -45,9 +45,7 @@ namespace Dalrazo.Datos.Entidades
                 return null;
 
             string descripcion = contexto.Idiomas_pkg.DAME_DESCRIP(codigo);
-            Idioma result = new Idioma(codigo, descripcion);
-
-            return result;
+            return new Idioma(codigo, descripcion);
         }
     }
 }

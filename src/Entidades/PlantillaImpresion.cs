@@ -75,8 +75,7 @@ namespace Dalrazo.Datos.Entidades
             string plantilla = contexto.Cs_accspy_pkg.DAME_PLANTILLA_IMPRESION(empresa.Grupo.Codigo, empresa.Codigo, modulo, tipoDocumento, opcion);
             // Whatever name the package returns is wrapped as is. A null name would make
             // GetHashCode throw.
-            PlantillaImpresion result = new PlantillaImpresion(plantilla);
-            return result;
+            return new PlantillaImpresion(plantilla);
         }
     }
 }

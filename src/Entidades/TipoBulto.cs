@@ -43,10 +43,7 @@ namespace Dalrazo.Datos.Entidades
             if (obj == null || GetType() != obj.GetType())
                 return false;
             else
-            {
-                TipoBulto otro = (TipoBulto)obj;
-                return Equals(otro);
-            }
+                return Equals((TipoBulto)obj);
         }
 
         public override int GetHashCode()
@@ -117,10 +114,7 @@ namespace Dalrazo.Datos.Entidades
             if (obj == null || GetType() != obj.GetType())
                 return false;
             else
-            {
-                Bulto otro = (Bulto)obj;
-                return Equals(otro);
-            }
+                return Equals((Bulto)obj);
         }
 
         public override int GetHashCode()

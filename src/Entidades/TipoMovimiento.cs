@@ -92,9 +92,8 @@ namespace Dalrazo.Datos.Entidades
             // "E" selects entries. The allowed types come from the company parameter
             // PDA_GAMOVTIP_ENTRADAS. If that parameter lookup returns null, .Valor throws
             // NullReferenceException.
-            TipoMovimiento[] result = contexto.Cs_accspy_pkg.DAME_TIPOS_MOVIMIENTO("E", camposAdicionales)
+            return contexto.Cs_accspy_pkg.DAME_TIPOS_MOVIMIENTO("E", camposAdicionales)
                 .Select(t => new TipoMovimiento(t.COD, t.DESCRIP)).ToArray();
-            return result;
         }
 
         /// <summary>
@@ -108,9 +107,8 @@ namespace Dalrazo.Datos.Entidades
             // Obtener los tipos de movimiento admitidos para salidas
             string camposAdicionales = UtilidadesParametroDalrazo.ObtenerParametroDalrazo(contexto, "PDA_GAMOVTIP_SALIDAS", empresa).Valor;
             // "S" selects exits, using the parameter PDA_GAMOVTIP_SALIDAS.
-            TipoMovimiento[] result = contexto.Cs_accspy_pkg.DAME_TIPOS_MOVIMIENTO("S", camposAdicionales)
+            return contexto.Cs_accspy_pkg.DAME_TIPOS_MOVIMIENTO("S", camposAdicionales)
                 .Select(t => new TipoMovimiento(t.COD, t.DESCRIP)).ToArray();
-            return result;
         }
 
         /// <summary>
@@ -124,9 +122,8 @@ namespace Dalrazo.Datos.Entidades
             // Obtener los tipos de movimiento admitidos para cambios de ubicación
             string camposAdicionales = UtilidadesParametroDalrazo.ObtenerParametroDalrazo(contexto, "PDA_GAMOVTIP_CAMBIO_UBICACION", empresa).Valor;
             // "C" selects location changes, using the parameter PDA_GAMOVTIP_CAMBIO_UBICACION.
-            TipoMovimiento[] result = contexto.Cs_accspy_pkg.DAME_TIPOS_MOVIMIENTO("C", camposAdicionales)
+            return contexto.Cs_accspy_pkg.DAME_TIPOS_MOVIMIENTO("C", camposAdicionales)
                 .Select(t => new TipoMovimiento(t.COD, t.DESCRIP)).ToArray();
-            return result;
         }
     }
 }

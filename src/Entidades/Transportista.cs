@@ -56,10 +56,8 @@ namespace Dalrazo.Datos.Entidades
 
             // Runs the context overload inside the connector's query, so null or empty code
             // handling is the same there.
-            Transportista result = conector.Ejecutar(new Consulta<IContexto, Transportista>(
+            return conector.Ejecutar(new Consulta<IContexto, Transportista>(
                 contexto => Transportista.Obtener(contexto, codigo)));
-
-            return result;
         }
 
         /// <summary>
@@ -92,10 +90,8 @@ namespace Dalrazo.Datos.Entidades
             if (conector == null)
                 throw new ArgumentNullException("conector");
 
-            Transportista[] result = conector.Ejecutar(new Consulta<IContexto, Transportista[]>(
+            return conector.Ejecutar(new Consulta<IContexto, Transportista[]>(
                 contexto => Transportista.ObtenerTodos(contexto, empresa)));
-
-            return result;
         }
 
         public static Transportista[] ObtenerTodos(IContexto contexto, IEmpresa empresa)

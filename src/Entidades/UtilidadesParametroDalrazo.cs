@@ -17,9 +17,7 @@ namespace Dalrazo.Datos.Entidades
 
 			string valor = contexto.Param_pkg.DAME_PARAM(nombre);
 
-			ParametroDalrazo parametro = new ParametroDalrazo(nombre, valor);
-
-			return parametro;
+			return new ParametroDalrazo(nombre, valor);
 		}
 
 		public static ParametroDalrazo ObtenerParametroDalrazo(this IContexto contexto, string nombre, string valorPorDefecto)
@@ -32,9 +30,7 @@ namespace Dalrazo.Datos.Entidades
 			// also gets the default.
 			if (string.IsNullOrEmpty(valor)) valor = valorPorDefecto;
 
-			ParametroDalrazo parametro = new ParametroDalrazo(nombre, valor);
-
-			return parametro;
+			return new ParametroDalrazo(nombre, valor);
 		}
 
 		public static ParametroDalrazo ObtenerParametroDalrazo(this IContexto contexto, string nombre, IEmpresa empresa)
@@ -46,9 +42,7 @@ namespace Dalrazo.Datos.Entidades
 			// name, in that order.
 			string valor = contexto.Param_pkg.DAME_PARAM_EMP(empresa.Grupo.Codigo, empresa.Codigo, nombre);
 
-			ParametroDalrazo parametro = new ParametroDalrazo(nombre, valor);
-
-			return parametro;
+			return new ParametroDalrazo(nombre, valor);
 		}
 
 		public static ParametroDalrazo ObtenerParametroDalrazo(this IContexto contexto, string nombre, IEmpresa empresa, string valorPorDefecto)
@@ -62,9 +56,7 @@ namespace Dalrazo.Datos.Entidades
 			// global value before using the default.
 			if (string.IsNullOrEmpty(valor)) valor = valorPorDefecto;
 
-			ParametroDalrazo parametro = new ParametroDalrazo(nombre, valor);
-
-			return parametro;
+			return new ParametroDalrazo(nombre, valor);
 		}
 	}
 }
