@@ -314,7 +314,7 @@ namespace Dalrazo.Datos
             string p_gaart_cod,
             string p_lote,
             string p_gaalmnom_cod,
-            decimal? p_c_uni1,
+            decimal? p_c_uni1_visual,
             string p_tip_vc,
             int? p_ggclipr_cod,
             DateTime? p_f_ped,
@@ -332,7 +332,7 @@ namespace Dalrazo.Datos
         {
             // Only the first unit is sent to the routine. The second-unit converter is used only
             // on the results.
-            decimal? p_c_uni1_visual = conversorPrimeraUnidad.ConvertirVisual(p_c_uni1);
+            decimal? p_c_uni1 = conversorPrimeraUnidad.ConvertirVisual(p_c_uni1_visual);
 
             // Argument order must match the routine's signature exactly. Many of these are
             // same-typed strings, so a swap would still compile.
@@ -342,7 +342,7 @@ namespace Dalrazo.Datos
                 p_gaart_cod,
                 p_lote,
                 p_gaalmnom_cod,
-                p_c_uni1_visual,
+                p_c_uni1,
                 p_tip_vc,
                 p_ggclipr_cod,
                 p_f_ped,
@@ -382,7 +382,7 @@ namespace Dalrazo.Datos
             string p_gaart_cod,
             string p_lote,
             string p_gaalmnom_cod,
-            decimal? p_c_uni1,
+            decimal? p_c_uni1_visual,
             string p_tip_vc,
             int? p_ggclipr_cod,
             DateTime? p_f_ped,
@@ -398,7 +398,7 @@ namespace Dalrazo.Datos
             string sga_extraer_f_cad_def_gaclatip,
             string sga_extraer_f_cad_dias_def)
         {
-            decimal? p_c_uni1_visual = conversorPrimeraUnidad.ConvertirVisual(p_c_uni1);
+            decimal? p_c_uni1 = conversorPrimeraUnidad.ConvertirVisual(p_c_uni1_visual);
 
             // As above, argument order is only checked by type, so keep it aligned with the
             // routine.
@@ -408,7 +408,7 @@ namespace Dalrazo.Datos
                 p_gaart_cod,
                 p_lote,
                 p_gaalmnom_cod,
-                p_c_uni1_visual,
+                p_c_uni1,
                 p_tip_vc,
                 p_ggclipr_cod,
                 p_f_ped,
@@ -590,11 +590,11 @@ namespace Dalrazo.Datos
             string p_gaalmnom_cod,
             string p_gaubic_cod,
             string p_gaubic_des,
-            decimal? p_c_inv1,
+            decimal? p_c_inv1_visual,
             out string p_mensaje_info,
             out string p_mensaje_error)
         {
-            decimal? p_c_inv1_visual = conversor.ConvertirVisual(p_c_inv1);
+            decimal? p_c_inv1 = conversor.ConvertirVisual(p_c_inv1_visual);
 
             rf_sga_pkg.GACAJAINVEN_MODIF_DATOS_INVEN(
                 p_usrnom_cod,
@@ -606,7 +606,7 @@ namespace Dalrazo.Datos
                 p_gaalmnom_cod,
                 p_gaubic_cod,
                 p_gaubic_des,
-                p_c_inv1_visual,
+                p_c_inv1,
                 out p_mensaje_info,
                 out p_mensaje_error);
         }
