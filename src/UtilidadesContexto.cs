@@ -1865,14 +1865,13 @@ Dictionary<string, string> prompts = new Dictionary<string, string>(StringCompar
       public ConversorUnidadesArticulo(IContexto contexto,
                                        IGrupoEmpresas grupo,
                                        Articulo articulo,
-                                       string gaunitip_cod,
+                                       string gaunitip_ori,
                                        string gaunitip_des)
       {
         this.contexto = contexto;
         this.grupo = grupo;
         this.articulo = articulo;
-        // The constructor parameter gaunitip_cod becomes the origin unit.
-        this.gaunitip_ori = gaunitip_cod;
+        this.gaunitip_ori = gaunitip_ori;
         this.gaunitip_des = gaunitip_des;
       }
 
