@@ -261,7 +261,7 @@ namespace Dalrazo.Datos.Entidades
                 throw new ArgumentNullException("contexto");
 
             IGrupoEmpresas grupo = UtilidadesGrupoEmpresas.ObtenerGrupoEmpresas(contexto, codigoGrupo);
-            return ObtenerEmpresa(contexto, grupo, codigo);            
+            return ObtenerEmpresa(contexto, grupo, codigo);
         }
 
         public static IEmpresa ObtenerEmpresaPredeterminada(this IContexto contexto)
